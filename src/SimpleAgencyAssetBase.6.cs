@@ -1,0 +1,52 @@
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Security;
+using Welririx.Core.Business;
+using Welririx.Core.CrossRefCollection;
+using Welririx.Core.Logging;
+using Welririx.Core.Monitor;
+using Welririx.Collections;
+using Welririx.Utilities;
+using Welririx.Utilities.Text;
+using Welririx.Utilities.Text.RtfConverter;
+using Welririx.AssetManagement;
+
+
+
+
+namespace Welririx.AssetManagement.AgencyDefined
+{
+	///<Summary>
+	///Class for SimpleAgencyAsset, which is dependent on the target table VAM_V_CD_S.  
+	///</Summary>
+	[GeneratedCode("Example Vendor - Example Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public abstract partial class SimpleAgencyAssetBase : EquipmentAsset, ISimpleAgencyAssetBase
+	{
+		/// <summary>
+		/// Gets syste-generated table name for specified collection.
+		/// </summary>
+		/// <param name="sFKCommonID">ID for which to get child table.</param>
+		public static string GetTableNameOfChildCollection(string sFKCommonID)
+		{
+
+			return null;
+		}//GetTableNameOfChildCollection(string)
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			Result hr = Result.Success;
+
+			oTable = null;
+			hr = GetSchemaTable(out oTable);
+			if (hr.IsSuccess == true)
+			{
+				hr = AppendParentClassColumnsToSchema(ref oTable);
+			}
+			return hr;
+		}
+	}//partial:SimpleAgencyAssetBase
+
+}//namespace:Welririx.AssetManagement.AgencyDefined
