@@ -9,14 +9,7 @@ namespace Welririx.AssetManagement.AgencyDefined {
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Security;
-	using Welririx.Attachments.Data;
-	using Welririx.Attachments;
-	using Welririx.Core.Authentication;
-	using Welririx.Authentication;
-	using Welririx.Core.Security;
 	using Welririx.AssetManagement;
-	using Welririx.Core.JournalManager.Business;
 	////////////////////////////////////////////////////////////////////////////
 	/// <summary>
 	/// <para>Collection of AgencyAssetCode1 objects.</para>

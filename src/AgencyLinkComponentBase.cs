@@ -19,9 +19,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.MetaProvider;
-using Welririx.Core.Utility;
-using Welririx.Core.Utility.OverlayEngine;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.AgencyDefined

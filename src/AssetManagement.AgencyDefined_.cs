@@ -6,7 +6,6 @@
 
 #region Namespaces
 using System;
-using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.Xml.XPath;
@@ -15,17 +14,10 @@ using System.Xml.Serialization;
 using Decimal = System.Decimal;
 using DateTime = System.DateTime;
 using Welririx;
-using Welririx.SystemClient;
-using Welririx.Collections;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Events.Argument;
-using Welririx.Core.Data.Access;
-using Welririx.Core.Options;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Cache;
 #endregion
 
 namespace Welririx.AssetManagement.AgencyDefined {

@@ -5,10 +5,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Reflection;
 using Welririx.AssetManagement;
-using Welririx.Attachments;
 
 namespace Welririx.AssetManagement.AgencyDefined
 {

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using Welririx;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Services;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;

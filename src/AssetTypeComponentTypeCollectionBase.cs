@@ -3,12 +3,9 @@ using System.Xml.Serialization;
 using Welririx;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Config;
 using Welririx.Core.Business;
-using Welririx.Event;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Notification;
 namespace Welririx.AssetManagement.AgencyDefined
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

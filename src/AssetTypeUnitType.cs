@@ -3,10 +3,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Metrics;
-using Welririx.Core.Security;
-using Welririx.Core.Validation;
 
 namespace Welririx.AssetManagement.AgencyDefined
 {

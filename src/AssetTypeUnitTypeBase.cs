@@ -5,14 +5,11 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Utilities;
 using ActionTypes = System.Collections.Generic.List<Welririx.Core.Actions.ActionType>;
 using PropertyInfoCollection = System.Collections.Generic.List<Welririx.Core.PropertyInfo>;
 using ResultSeverity = Welririx.Core.ResultSeverity;
 using Welririx.Core.Business;
-using Welririx.Security.Authentication;
 using Welririx.Core.Attributes;
-using Welririx.Core.Data.ProcedureFramework;
 
 
 

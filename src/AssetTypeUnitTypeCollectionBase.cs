@@ -4,10 +4,6 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Metrics;
-using Welririx.Core.Security;
-using Welririx.Core.Utilities;
 
 using Welririx.AssetManagement;
 

@@ -7,13 +7,8 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Authorization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Utils;
-using Welririx.Core.Environment;
-using Welririx.Foundation.Logging;
 using Welririx.Core.Data.Paging;
 
 using Welririx.AssetManagement;

@@ -3,9 +3,7 @@ namespace Welririx.AssetManagement.AgencyDefined {
    using System.Xml.Serialization;
    using Welririx.Core;
    using Welririx.Core.Data;
-   using Welririx.Core.Logging;
    using Welririx.Core.Business;
-   using Welririx.Core.ComponentCode;
    using System.CodeDom;
 
    /// <summary>

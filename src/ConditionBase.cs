@@ -4,9 +4,7 @@ namespace Welririx.AssetManagement.AgencyDefined {
    using Welririx.Core;
    using Welririx.Core.Attributes;
    using Welririx.Core.Data;
-   using Welririx.Core.Logging;
    using Welririx.Core.Business;
-   using Welririx.Core.ComponentCode;
    using System.CodeDom.Compiler;
 
    [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -1,12 +1,10 @@
 using System;
 using Welririx.Core.Data;
-using Welririx.Core.Data.ORMapping;
 using System.Xml.Schema;
 using Welririx.Core;
 using Welririx.Core.Business;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Core.Collections;
 using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
 using Welririx.Core.Data.Paging;

@@ -3,6 +3,7 @@ namespace Welririx.AssetManagement.AgencyDefined {
 	using System.Runtime.Serialization;
 	using System.ComponentModel;
 	using System.CodeDom.Compiler;
+	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	

@@ -1,11 +1,8 @@
 #region Imports ...
 
 using Welririx.Core;
-using Welririx.Core.Utilities;
 using Welririx.Core.Data;
-using Welririx.Core.Diagnostics;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using HC = Welririx.Core;
 using HCA = Welririx.Core.Attributes;
 using HCD = Welririx.Core.Data;

@@ -5,15 +5,8 @@ using System.Security.Permissions;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Utility.Logging;
-using Welririx.Core.Attachment;
-using Welririx.Core.Sql;
-using Welririx.Core.Program;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Drivers.Transactions;
-using Welririx.Core.Configuration;
-using Welririx.Core.Setup;
 using Welririx.AssetManagement;
 
 

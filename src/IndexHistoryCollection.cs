@@ -1,20 +1,13 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Enum;
-using Welririx.Core.Business.Cache;
-using Welririx.Core.Business.Messages.ValidationMessages;
 using Welririx.Core.Data;
-using Welririx.Core.Queries;
-using Welririx.Core.Security;
-using Welririx.Core.Constants;
 
 using Welririx.AssetManagement;
 using System.Runtime.Serialization;
 
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utility;
 namespace Welririx.AssetManagement.AgencyDefined
 {
 	#region IndexHistoryCollection

@@ -1,16 +1,10 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Business;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.DebugServices;
-using Welririx.Core.Formatting;
-using Welririx.Core.Security;
 using Welririx.Resources;
-using Welririx.Security.Authentication;
-using Welririx.ValidationFramework;
 
 namespace Welririx.AssetManagement.AgencyDefined
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using System.ServiceModel;
 using System.Xml.Schema;
 using Welririx.Core;
 using Welririx.Core.Attachments;

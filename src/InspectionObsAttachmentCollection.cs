@@ -1,16 +1,11 @@
 using System;
-using System.Data.OleDb;
 using System.Xml.Serialization;
-using System.ServiceModel;
 using System.Xml.Schema;
 using Welririx.Core;
 using Welririx.Core.Attachments;
-using Welririx.Core.Adapters;
-using Welririx.Core.Services.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 
 namespace Welririx.AssetManagement.AgencyDefined
 {

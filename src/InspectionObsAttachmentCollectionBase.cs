@@ -1,15 +1,10 @@
 using Welririx.Core;
-using Welririx.Core.Adapters;
 using Welririx.Core.Attachments;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.Services.Paging;
 using System;
 using System.ComponentModel;
-using System.Data.OleDb;
-using System.ServiceModel;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 

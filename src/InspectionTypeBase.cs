@@ -7,7 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.ResComp;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.AgencyDefined

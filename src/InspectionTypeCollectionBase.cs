@@ -9,10 +9,8 @@ namespace Welririx.AssetManagement.AgencyDefined
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.ComponentAdapters;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Search;
 	using Welririx.AssetManagement.AgencyDefined;
 	#endregion
 

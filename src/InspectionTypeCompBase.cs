@@ -1,5 +1,4 @@
 using System;
-using System.Drawing.Design;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;

@@ -4,7 +4,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 using System.Runtime.Serialization;
-using Welririx.Security;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.AgencyDefined

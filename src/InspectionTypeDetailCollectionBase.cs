@@ -5,7 +5,6 @@ using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using Welririx.Security;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.AgencyDefined

@@ -4,7 +4,6 @@ namespace Welririx.AssetManagement.AgencyDefined
     using System.Runtime.Serialization;
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Collections;
     using Welririx.Core.Attributes;
     using HCB = Welririx.Core.Business;
     using HCD = Welririx.Core.Data;

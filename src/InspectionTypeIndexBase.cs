@@ -4,9 +4,7 @@ namespace Welririx.AssetManagement.AgencyDefined
     using Welririx.Core;
     using Welririx.Core.Business;
     using System.Runtime.Serialization;
-    using Welririx.Core.Collections;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Diagnostics;
     using HC = Welririx.Common;
     using HCD = Welririx.Core.Data;
     using HCA = Welririx.Core.Attributes;

@@ -7,7 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.AgencyDefined;
 

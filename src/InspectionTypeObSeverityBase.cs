@@ -1,6 +1,5 @@
 namespace Welririx.AssetManagement.AgencyDefined {
     using System;
-    using System.Data.SqlClient;
     using System.Data.Common;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;

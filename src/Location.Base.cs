@@ -1,14 +1,11 @@
 using System;
-using System.Data.SqlClient;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 
-using Evsania.Core;
 
 namespace Welririx.AssetManagement.AgencyDefined
 {

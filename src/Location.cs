@@ -1,8 +1,6 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Interceptor;
-using Welririx.Core.ComponentCode;
 using System.Runtime.Serialization;
  
 namespace Welririx.AssetManagement.AgencyDefined

@@ -7,12 +7,8 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.ComponentCode;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Security;
 using Welririx.Core.Data;
-using Welririx.Core.Event;
-using Welririx.Hermes;
 
 namespace Welririx.AssetManagement.AgencyDefined
 {
@@ -22,7 +18,7 @@ namespace Welririx.AssetManagement.AgencyDefined
     ///<p>Business Parent class that encapsulates LOCATION</p>
     ///</summary>
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	public abstract class LocationBase: Welririx.Core.ComponentCode.ComponentCode, ILocationBase
+	public abstract class LocationBase: Welririx.Core.ComponentCode, ILocationBase
 	{    
         #region Protected Variables
 		/// <summary>
@@ -581,7 +577,7 @@ namespace Welririx.AssetManagement.AgencyDefined
         /// The LocationBase data class.
         /// </summary>
         [Serializable()]
-        [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]public class LocationBaseData : ComponentCodeData<LocationBaseData>, Welririx.Core.ComponentCode.IComponentCodeData
+        [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]public class LocationBaseData : ComponentCodeData<LocationBaseData>, Welririx.Core.IComponentCodeData
         {
             /// <summary>
             /// Creates the data holder for the eight columns of this component.

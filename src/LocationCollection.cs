@@ -3,10 +3,8 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 
-using Evsania.Core;
 using System.Runtime.Serialization;
 
 namespace Welririx.AssetManagement.AgencyDefined

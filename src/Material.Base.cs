@@ -1,14 +1,11 @@
 using System;
-using System.Data.SqlClient;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 
-using Evsania.Core;
 
 namespace Welririx.AssetManagement.AgencyDefined
 {
@@ -30,7 +27,7 @@ namespace Welririx.AssetManagement.AgencyDefined
 		/// </summary>
 		[System.Serializable]
 		[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-		public class MaterialBaseData : Welririx.Core.ComponentCode.ComponentCodeData<MaterialBase.MaterialBaseData>, IComponentCodeData
+		public class MaterialBaseData : Welririx.Core.ComponentCodeData<MaterialBase.MaterialBaseData>, IComponentCodeData
 		{
 
 			/// <summary>

@@ -3,13 +3,8 @@ namespace Welririx.AssetManagement.AgencyDefined
     using System;
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Data;
     using Welririx.AssetManagement;
     using System.Xml.Serialization;
-    using Welririx.Business.Data;
-    using Welririx.Business.Data.Query;
-    using Welririx.Data.DataAccessQuery;
-    using Welririx.Core.Business.Validation;
     using Welririx.Resources;
     
     

@@ -11,16 +11,11 @@ using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Exceptions;
-using Welririx.Security;
-using Welririx.Generation;
-using Welririx.Logging;
 
 #endregion  // Using Directives
 
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.AgencyDefined;
-using Welririx.AssetManagement.Events;
 
 namespace Welririx.AssetManagement.AgencyDefined
 {

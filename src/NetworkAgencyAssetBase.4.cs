@@ -1,12 +1,10 @@
 namespace Welririx.AssetManagement.AgencyDefined
 {
 	using System;
-	using Welririx.Configuration;
 	using Welririx.Core;
 	using System.CodeDom.Compiler;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Logging;
 	
 	public abstract partial class NetworkAgencyAssetBase : Welririx.AssetManagement.MainlineAsset, INetworkAgencyAssetBase
 	{

@@ -4,9 +4,7 @@
 namespace Welririx.AssetManagement.AgencyDefined {
     using Welririx.Core;
     using Welririx.Core.Data;
-    using Welririx.Core.UtilityClasses;
     using Welririx.Core.Business;
-    using Welririx.Core.Sys;
     using System.Data.Common;
     using System.Xml.Serialization;
     using System.Xml.Schema;

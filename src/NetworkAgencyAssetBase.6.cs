@@ -9,13 +9,10 @@ namespace Welririx.AssetManagement.AgencyDefined
     using System.Xml.Serialization;
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.ObjectModelBuilder;
-    using Welririx.AssetManagement.Codes;
     using Welririx.AssetManagement;
 
     // using statements from Imports
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Query;
 
     #endregion
     public abstract partial class NetworkAgencyAssetBase : MainlineAsset, INetworkAgencyAssetBase

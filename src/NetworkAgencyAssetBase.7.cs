@@ -4,7 +4,6 @@ using System.Security;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Behaviors;
 
 namespace Welririx.AssetManagement.AgencyDefined
 {

@@ -3,18 +3,11 @@ using System.ComponentModel;
 using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Data;
 using System.Xml.Serialization;
-using Welririx.Attachments;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.DEL;
-using Welririx.Localization;
-using Welririx.Logging;
-using Welririx.Persistence;
-using Welririx.Utility;
 
 namespace Welririx.AssetManagement.AgencyDefined
 {

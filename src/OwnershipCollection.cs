@@ -4,14 +4,8 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Validator;
-using Welririx.Core.Utility;
-using Welririx.Core.Text;
 using Welririx.Core.Data;
-using Welririx.Core.SecurityManager;
-using Welririx.Core.Business.Components;
 using Welririx.Core.Attributes;
-using Welririx.AssetManagement.Attribute;
 
 
 namespace Welririx.AssetManagement.AgencyDefined

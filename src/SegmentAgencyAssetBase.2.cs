@@ -1,12 +1,7 @@
 #pragma warning disable 1591
 using System;
 using Welririx.Core;
-using Welririx.Core.BaseTypes;
 using Welririx.Core.Business;
-using Welririx.Security;
-using Welririx.Security.Authentication;
-using Welririx.Security.Authorization;
-using Welririx.Utility;
 
 namespace Welririx.AssetManagement.AgencyDefined
 {

@@ -1,13 +1,7 @@
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.SessionManagement;
-using Welririx.Core.Text;
-using Welririx.Core.Web;
-using Welririx.Core.Xml;
 
 namespace Welririx.AssetManagement.AgencyDefined
 {

@@ -6,7 +6,6 @@ namespace Welririx.AssetManagement.AgencyDefined
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Utility;
 
     using Welririx.AssetManagement;
     

@@ -3,15 +3,10 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core.Business;
-using Welririx.Common;
-using Welririx.Utilities;
 
 using Welririx.AssetManagement;
 using Welririx.Resources;
-using Welririx.EnterpriseGIS;
 using Welririx.Property;
-using Welririx.FixedAsset;
-using Welririx.Mapping;
 
 using Welririx.Core;
 

@@ -6,13 +6,9 @@ using System.Xml.Serialization;
 using Core = Welririx.Core;
 using Business = Welririx.Core.Business;
 using Welririx.Core;
-using Welririx.Core.Security.Business;
 using Framework = Welririx.AssetManagement;
-using Welririx.Core.Lists;
 using Welririx;
 using Welririx.AssetManagement;
-using Welririx.Attachments;
-using Welririx.Messaging;
 
 
 namespace Welririx.AssetManagement.AgencyDefined

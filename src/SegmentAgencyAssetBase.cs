@@ -6,11 +6,7 @@ using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Log.Internal;
 using Welririx.Core.Data;
-using Welririx.Core.Services.Internal;
-using Welririx.AssetManagement.Shared;
-using Welririx.AssetManagement.Shared.Internal;
 using Welririx.AssetManagement;
 using Welririx.Resources;
 namespace Welririx.AssetManagement.AgencyDefined

@@ -3,11 +3,7 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Schema;
-using Welririx.Core.Data.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Settings;
-using Welririx.Core.Business.EntityState;
 using Welririx.Core.Data.Paging;
 using Welririx.AssetManagement.AgencyDefined;
 

@@ -2,10 +2,8 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Serialization.Xml;
 
 
 namespace Welririx.AssetManagement.AgencyDefined

@@ -8,13 +8,8 @@ using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.EntityState;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Schema;
-using Welririx.Core.Data.Security;
-using Welririx.Core.Business.Settings;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Implementation;
 using Welririx.AssetManagement.AgencyDefined;
 
 namespace Welririx.AssetManagement.AgencyDefined

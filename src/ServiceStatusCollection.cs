@@ -2,12 +2,8 @@ using System;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Foundation;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Collections;
-using Welririx.Core.Identity;
-using Welririx.Core.Data.Database;
 
 namespace Welririx.AssetManagement.AgencyDefined
 {

@@ -8,14 +8,9 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Foundation;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Collections;
-using Welririx.Core.Identity;
-using Welririx.Core.Data.Database;
-using Welririx.Core.Data.DataProviders;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.AssetManagement.AgencyDefined

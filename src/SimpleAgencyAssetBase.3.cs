@@ -7,12 +7,9 @@ using Welririx.Core;
 
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.WelririxResources;
-using Welririx.Core.Util;
 
 using Welririx.AssetManagement;
 
-using Welririx.Core.Security;
 
 using Welririx.AssetManagement.AgencyDefined;
 

@@ -3,12 +3,7 @@ using System.Data.SqlTypes;
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Utils;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Session;
-using Welririx.Core.Validation;
-using Welririx.Attachments;
 using System.CodeDom.Compiler;
 
 namespace Welririx.AssetManagement.AgencyDefined

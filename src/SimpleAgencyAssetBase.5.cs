@@ -2,11 +2,7 @@ using System;
 using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.ErrorMessages;
 using Welririx.Core.Business;
-using Welririx.Core.Specifications;
-using Welririx.Globals;
-using Welririx.AssetManagement.AgencyDefined.QueryObjects;
 
 namespace Welririx.AssetManagement.AgencyDefined {
     /// <summary>

@@ -3,15 +3,7 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.CrossRefCollection;
-using Welririx.Core.Logging;
-using Welririx.Core.Monitor;
-using Welririx.Collections;
-using Welririx.Utilities;
-using Welririx.Utilities.Text;
-using Welririx.Utilities.Text.RtfConverter;
 using Welririx.AssetManagement;
 
 

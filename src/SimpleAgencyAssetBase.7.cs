@@ -7,17 +7,8 @@ namespace Welririx.AssetManagement.AgencyDefined
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;
     using Welririx.Core;
-    using Welririx.Core.Security;
     using Welririx.Core.Business;
     using Welririx.AssetManagement;
-    using Welririx.AssetManagement.Framework;
-    using Welririx.AssetManagement.Framework.WorkflowService;
-    using Welririx.AssetManagement.Business;
-    using Welririx.AssetManagement.Security;
-    using Welririx.Core.Configuration;
-    using Welririx.Core.ObjectRepository;
-    using Welririx.Attachments;
-    using Welririx.Attachments.Business;
     
     /// Component class is used to define a data component with an associated
     /// business object and database table.

@@ -3,15 +3,7 @@ namespace Welririx.AssetManagement.AgencyDefined
     using System;
 
     using Welririx.AssetManagement;
-    using Welririx.AssetManagement.HelperClasses;
-    using Welririx.AssetManagement.Framework;
-    using Welririx.Core.Framework;
-    using Welririx.Core.Framework.Exceptions;
-    using Welririx.Core.Utility;
     using Welririx.Core.Business;
-    using Welririx.Core.Business.Search;
-    using Welririx.Core.Business.Sql;
-    using Welririx.Core.Business.Query;
     using System.CodeDom.Compiler;
 
 

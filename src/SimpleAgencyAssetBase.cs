@@ -11,7 +11,6 @@ namespace Welririx.AssetManagement.AgencyDefined
    using Welririx.Core;
    using Welririx.Core.Business;
    using Welririx.Core.Data;
-   using Welririx.Core.Infrastructure;
    using Welririx.Resources;
    using IArea = Welririx.AssetManagement.AgencyDefined.IArea;
    using IColor = Welririx.AssetManagement.AgencyDefined.IColor;

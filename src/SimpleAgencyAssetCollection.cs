@@ -4,9 +4,7 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Localization;
 using Welririx.Core.Data;
-using Welririx.Core.Serialization.Schema;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.AgencyDefined

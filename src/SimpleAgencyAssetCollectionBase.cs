@@ -2,11 +2,8 @@ using System;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Configurator;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Utility;
 
 using Welririx.AssetManagement;
 

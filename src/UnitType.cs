@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Messaging;
 using System.Runtime.Serialization;
 using System.Security;
 using System.Security.Permissions;

@@ -2,19 +2,14 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Messaging;
-using Welririx.Core.Security;
 using System;
 using System.ComponentModel;
 using System.Data.Common;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
-using System.Runtime.Remoting.Activation;
 using System.Data.SqlTypes;
 using System.Collections.Concurrent;
-using Welririx.Core.Utilities;
-using Welririx.Core.ComponentCode;
 using System.CodeDom.Compiler;
 
 namespace Welririx.AssetManagement.AgencyDefined {

@@ -1,0 +1,23 @@
+// Stand-in for the product's platform: marks how far a member is shown to clients; carries no
+// behaviour here.
+namespace Welririx.Core.Attributes
+{
+    using System;
+
+    public class ClientVisibility
+    {
+        public enum VisibilityLevel
+        {
+            Public, PublicProperty, PublicReadOnly, PublishForAllClients, ClientSideCanSetRetrieve, Restricted, ReadOnly,
+            Protected, Private, Internal, Hidden, System, Behavioral, AppServer
+        }
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class ClientVisibilityAttribute : Attribute
+    {
+        public ClientVisibility.VisibilityLevel Level { get; private set; }
+
+        public ClientVisibilityAttribute(ClientVisibility.VisibilityLevel level) { Level = level; }
+    }
+}

@@ -1,0 +1,449 @@
+// Stand-in for the product's platform: the business component every generated class derives
+// from. It persists the component's data store in the table its SchemaTable describes, runs the
+// required and in-database checks before a write, loads lazily by key, keeps child components
+// and opens the savepoints of the platform's transactions.
+namespace Welririx.Core.Business
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Reflection;
+    using System.Runtime.Serialization;
+    using Welririx.Core.Data;
+
+    public enum ComponentProcessStatus { None, Add, MergeOrUpdate, Delete }
+
+    public interface IReadOnlyComponent
+    {
+        bool IsLoaded { get; }
+    }
+
+    public interface ITransactable
+    {
+        Result Add();
+        Result Update();
+        Result Delete();
+    }
+
+    /// <summary>Markers the platform's components carry.</summary>
+    public interface INonValidateComponent { }
+    public interface IStateManager { }
+
+    public interface IComponent : IReadOnlyComponent, ITransactable
+    {
+        Result Load();
+        Result LoadByKey();
+        Result LoadByID();
+        Result CheckInDatabase();
+        Result CheckRequiredIDs();
+        new bool IsLoaded { get; set; }
+        bool IsValid { get; set; }
+        bool IsNullRec { get; }
+        bool IsEffective { get; }
+        IComponentData UnderlyingDataStore { get; }
+        object GetDataValue(string name);
+        Result SetDataValue(string name, object value);
+    }
+
+    [Serializable]
+    public abstract class Component : IComponent
+    {
+        public const long ErrorNotInDatabase = 2030;
+        public const long ErrorRequired = 2027;
+        public const long ErrorUnknownColumn = 28013;
+
+        protected string m_sTableName;
+        private readonly List<DBRef> _keyColumns = new List<DBRef>();
+        private readonly List<DBRef> _idColumns = new List<DBRef>();
+        private readonly Dictionary<string, IComponent> _children = new Dictionary<string, IComponent>(StringComparer.OrdinalIgnoreCase);
+        private Component _parent;
+        private bool _isLoaded;
+        private bool _autoLoadTried;
+        private bool _loading;
+
+        protected Component() { }
+
+        protected Component(SerializationInfo info, StreamingContext context) { }
+
+        public List<DBRef> KeyColumns { get { return _keyColumns; } }
+        public List<DBRef> IDColumns { get { return _idColumns; } }
+        public object UserInfo { get; set; }
+        public ComponentProcessStatus ComponentStatus { get; protected set; }
+        public bool IsValid { get; set; }
+
+        public bool IsLoaded
+        {
+            get { return _isLoaded; }
+            set { _isLoaded = value; if (!value) _autoLoadTried = false; }
+        }
+
+        public virtual string SystemLicense { get { return string.Empty; } }
+        public virtual bool IsEffective { get { return true; } }
+        public abstract IComponentData UnderlyingDataStore { get; }
+
+        protected abstract Result GetTheSchemaTable(out SchemaTable oTable);
+
+        protected virtual Result AppendParentClassColumnsToSchema(ref SchemaTable oTable) { return Result.Success; }
+
+        public SchemaTable Schema
+        {
+            get { SchemaTable table; GetTheSchemaTable(out table); return table; }
+        }
+
+        public virtual void SetDefaultValues() { }
+
+        public virtual object GetDataValue(string name) { return null; }
+
+        public virtual Result SetDataValue(string name, object value)
+        {
+            return new Result(ErrorUnknownColumn, ResultSeverity.Error, "Unknown column " + name + ".");
+        }
+
+        protected Result SetProperty(string name, object value) { return SetDataValue(name, value); }
+
+        public static bool IsEmptyValue(object value)
+        {
+            if (value == null || value is DBNull) return true;
+            if (value is string) return ((string)value).Trim().Length == 0;
+            if (value is int) return (int)value == NullDefault.IntDefault;
+            if (value is short) return (short)value == NullDefault.ShortDefault;
+            if (value is long) return (long)value == NullDefault.LongDefault;
+            if (value is double) return (double)value == NullDefault.DoubleDefault;
+            if (value is float) return (float)value == NullDefault.FloatDefault;
+            if (value is decimal) return (decimal)value == NullDefault.DecimalDefault;
+            if (value is DateTime) return (DateTime)value == NullDefault.DateTimeDefault;
+            return false;
+        }
+
+        public bool IsNull(string name)
+        {
+            return UnderlyingDataStore.IsNull(name) || IsEmptyValue(UnderlyingDataStore.GetValue(name));
+        }
+
+        public bool IsDirty(string name) { return UnderlyingDataStore.IsDirty(name); }
+
+        protected void InternalOnPropertyChanged(string name, object value) { OnPropertyChanged(name, value); }
+
+        protected virtual void OnPropertyChanged(string name, object value) { }
+
+        protected void NotifyParent()
+        {
+            if (_parent != null) _parent.IsValid = false;
+        }
+
+        /// <summary>Tags a message number with the component, method and place that raise it; the number stays.</summary>
+        public static long MessageTag(long code, string component, string method, string tag) { return code; }
+
+        public string LoadLocalString(string key, params string[] args) { return ResultMessage.LoadLocalString(key, args); }
+
+        public Result LoadLocalString(ref string text, string key)
+        {
+            text = ResultMessage.LoadLocalString(key);
+            return Result.Success;
+        }
+
+        #region Keys
+
+        protected IEnumerable<string> KeyNames
+        {
+            get
+            {
+                if (_keyColumns.Count > 0) return _keyColumns.Select(k => k.Column);
+                return Schema.PrimaryKeyColl;
+            }
+        }
+
+        protected bool KeysSet { get { return KeyNames.All(k => !IsEmptyValue(UnderlyingDataStore.GetValue(k))); } }
+
+        public bool IsNullRec
+        {
+            get
+            {
+                if (!Schema.HasNullRec) return false;
+                foreach (string key in KeyNames)
+                {
+                    object value = UnderlyingDataStore.GetValue(key);
+                    if (IsEmptyValue(value) || (value is int && (int)value == 1)) continue;
+                    return false;
+                }
+                return true;
+            }
+        }
+
+        protected bool CanAutoLoad(string name)
+        {
+            return !_isLoaded && !_autoLoadTried && !_loading && ComponentStatus == ComponentProcessStatus.None && KeysSet;
+        }
+
+        #endregion
+
+        #region Loading
+
+        public virtual Result LoadByKey()
+        {
+            _autoLoadTried = true;
+            if (!KeysSet) return Result.NoDataFound;
+            return LoadWhere(KeyNames);
+        }
+
+        public virtual Result LoadByID()
+        {
+            if (_idColumns.Count == 0) return LoadByKey();
+            return LoadWhere(_idColumns.Select(c => c.Column));
+        }
+
+        public virtual Result Load()
+        {
+            if (KeysSet) return LoadByKey();
+            if (_idColumns.Count > 0) return LoadByID();
+            return Result.NoDataFound;
+        }
+
+        protected Result LoadWhere(IEnumerable<string> columns)
+        {
+            SchemaTable table = Schema;
+            Database.EnsureTable(table);
+            Dictionary<string, object> parameters = new Dictionary<string, object>();
+            List<string> where = new List<string>();
+            foreach (string column in columns)
+            {
+                string p = "@p" + parameters.Count;
+                where.Add(Database.Quote(column) + " = " + p);
+                parameters[p] = UnderlyingDataStore.GetValue(column);
+            }
+            List<Dictionary<string, object>> rows = Database.Query(
+                "SELECT * FROM " + Database.Quote(table.Name) + (where.Count > 0 ? " WHERE " + string.Join(" AND ", where) : ""), parameters);
+            if (rows.Count == 0) return Result.NoDataFound;
+            Fill(rows[0]);
+            return Result.Success;
+        }
+
+        /// <summary>Puts one database row into the data store and marks the component loaded.</summary>
+        public virtual void Fill(IDictionary<string, object> row)
+        {
+            IComponentData data = UnderlyingDataStore;
+            _loading = true;
+            try
+            {
+                foreach (KeyValuePair<string, object> cell in row)
+                {
+                    Type type = data.GetColumnType(cell.Key);
+                    if (type == null) continue;
+                    data.SetValue(cell.Key, Database.FromDb(cell.Value, type));
+                    if (cell.Value == null) data.SetNull(cell.Key); else data.SetNotNull(cell.Key);
+                }
+                data.ClearDirty();
+                IsLoaded = true;
+                _autoLoadTried = true;
+                IsValid = true;
+            }
+            finally { _loading = false; }
+        }
+
+        #endregion
+
+        #region Checks
+
+        protected virtual Result CheckAllRequired() { return Result.Success; }
+
+        protected virtual Result CheckChildrenInDatabase() { return Result.Success; }
+
+        public virtual Result CheckInDatabase()
+        {
+            if (IsNullRec || !KeysSet || IsLoaded) return Result.Success;
+            Result result = LoadByKey();
+            if (result.IsNoDataFound)
+                return new Result(ErrorNotInDatabase, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", Schema.CommonID));
+            return result;
+        }
+
+        public virtual Result CheckRequiredIDs()
+        {
+            if (KeysSet) return Result.Success;
+            if (_idColumns.Count > 0 && _idColumns.All(c => !IsEmptyValue(UnderlyingDataStore.GetValue(c.Column)))) return Result.Success;
+            return new Result(ErrorRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", string.Join(", ", KeyNames), Schema.CommonID));
+        }
+
+        /// <summary>Reads each child property once, so that a key set on a child reaches this component's column.</summary>
+        private void SyncChildren()
+        {
+            foreach (string name in _children.Keys.ToList())
+            {
+                PropertyInfo property = GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
+                if (property != null && property.GetIndexParameters().Length == 0) property.GetValue(this);
+            }
+        }
+
+        protected Result Validate()
+        {
+            SyncChildren();
+            Result result = CheckAllRequired();
+            if (!result.IsSuccess) return result;
+            return result.Add(CheckChildrenInDatabase());
+        }
+
+        #endregion
+
+        #region Writing
+
+        public virtual Result Add() { return AddInternal(); }
+        public virtual Result Update() { return UpdateInternal(); }
+        public virtual Result Delete() { return DeleteInternal(); }
+
+        protected virtual Result AddInternal()
+        {
+            ComponentStatus = ComponentProcessStatus.Add;
+            try
+            {
+                Result result = Validate();
+                if (!result.IsSuccess) return result;
+                InsertRow(Schema);
+                UnderlyingDataStore.ClearDirty();
+                IsLoaded = true;
+                _autoLoadTried = true;
+                return result;
+            }
+            finally { ComponentStatus = ComponentProcessStatus.None; }
+        }
+
+        protected virtual Result UpdateInternal()
+        {
+            ComponentStatus = ComponentProcessStatus.MergeOrUpdate;
+            try
+            {
+                Result result = Validate();
+                if (!result.IsSuccess) return result;
+                if (UpdateRow(Schema) == 0) return result.Add(Result.NoDataFound);
+                UnderlyingDataStore.ClearDirty();
+                return result;
+            }
+            finally { ComponentStatus = ComponentProcessStatus.None; }
+        }
+
+        protected virtual Result DeleteInternal()
+        {
+            ComponentStatus = ComponentProcessStatus.Delete;
+            try
+            {
+                if (DeleteRow(Schema) == 0) return Result.NoDataFound;
+                IsLoaded = false;
+                return Result.Success;
+            }
+            finally { ComponentStatus = ComponentProcessStatus.None; }
+        }
+
+        /// <summary>Inserts the data store as a row of the table; an empty integer key gets the next free number (1 is the null record).</summary>
+        protected void InsertRow(SchemaTable table)
+        {
+            Database.EnsureTable(table);
+            IComponentData data = UnderlyingDataStore;
+            foreach (string key in table.PrimaryKeyColl)
+            {
+                if (data.GetColumnType(key) == typeof(int) && IsEmptyValue(data.GetValue(key)))
+                {
+                    object max = Database.Scalar("SELECT MAX(" + Database.Quote(key) + ") FROM " + Database.Quote(table.Name), null);
+                    int next = Math.Max(max == null || max is DBNull ? 1 : Convert.ToInt32(max), 1) + 1;
+                    data.SetValue(key, next);
+                    data.SetNotNull(key);
+                }
+            }
+            List<string> columns = new List<string>();
+            Dictionary<string, object> parameters = new Dictionary<string, object>();
+            foreach (SchemaColumn column in table.Columns)
+            {
+                if (!data.HasColumn(column.Name)) continue;
+                object value = data.GetValue(column.Name);
+                if (IsEmptyValue(value)) continue;
+                columns.Add(Database.Quote(column.Name));
+                parameters["@p" + parameters.Count] = value;
+            }
+            Database.Execute("INSERT INTO " + Database.Quote(table.Name) + " (" + string.Join(", ", columns) + ") VALUES ("
+                + string.Join(", ", parameters.Keys) + ")", parameters);
+        }
+
+        /// <summary>Writes the changed columns of the data store to its row; answers the rows written.</summary>
+        protected int UpdateRow(SchemaTable table)
+        {
+            Database.EnsureTable(table);
+            IComponentData data = UnderlyingDataStore;
+            List<string> keys = KeyNames.ToList();
+            List<string> sets = new List<string>();
+            Dictionary<string, object> parameters = new Dictionary<string, object>();
+            foreach (SchemaColumn column in table.Columns)
+            {
+                if (keys.Contains(column.Name, StringComparer.OrdinalIgnoreCase) || !data.HasColumn(column.Name) || !data.IsDirty(column.Name)) continue;
+                string p = "@p" + parameters.Count;
+                sets.Add(Database.Quote(column.Name) + " = " + p);
+                parameters[p] = data.GetValue(column.Name);
+            }
+            string where = KeyWhere(keys, parameters);
+            if (sets.Count == 0)
+                return Convert.ToInt32(Database.Scalar("SELECT COUNT(*) FROM " + Database.Quote(table.Name) + " WHERE " + where, parameters));
+            return Database.Execute("UPDATE " + Database.Quote(table.Name) + " SET " + string.Join(", ", sets) + " WHERE " + where, parameters);
+        }
+
+        protected int DeleteRow(SchemaTable table)
+        {
+            Database.EnsureTable(table);
+            Dictionary<string, object> parameters = new Dictionary<string, object>();
+            string where = KeyWhere(KeyNames.ToList(), parameters);
+            return Database.Execute("DELETE FROM " + Database.Quote(table.Name) + " WHERE " + where, parameters);
+        }
+
+        private string KeyWhere(List<string> keys, Dictionary<string, object> parameters)
+        {
+            List<string> where = new List<string>();
+            foreach (string key in keys)
+            {
+                string p = "@p" + parameters.Count;
+                where.Add(Database.Quote(key) + " = " + p);
+                parameters[p] = UnderlyingDataStore.GetValue(key);
+            }
+            return string.Join(" AND ", where);
+        }
+
+        #endregion
+
+        #region Transactions
+
+        public Result BeginTransaction(string name) { return Run(() => Database.Savepoint(name)); }
+        public Result CommitTransaction(string name) { return Run(() => Database.Release(name)); }
+        public Result RollBackTransaction(string name) { return Run(() => Database.RollbackTo(name)); }
+
+        private static Result Run(Action action)
+        {
+            try { action(); return Result.Success; }
+            catch (Exception exception) { return new Result(2035, ResultSeverity.Error, exception); }
+        }
+
+        #endregion
+
+        #region Children
+
+        protected Result GetChild(string moniker, string name, ref IComponent child, bool create)
+        {
+            IComponent cached;
+            if (_children.TryGetValue(name, out cached))
+            {
+                child = cached;
+                return Result.Success;
+            }
+            child = ServerApplication.NewComponent(moniker, null, UserInfo);
+            Component component = child as Component;
+            if (component != null) component._parent = this;
+            _children[name] = child;
+            return new Result(Result.ChildCreatedCode, ResultSeverity.Information, "Child " + name + " created.");
+        }
+
+        protected void SetChild(string moniker, string name, IComponent child)
+        {
+            _children[name] = child;
+            Component component = child as Component;
+            if (component != null) component._parent = this;
+        }
+
+        protected void RemoveChild(string moniker, string name) { _children.Remove(name); }
+
+        #endregion
+    }
+}

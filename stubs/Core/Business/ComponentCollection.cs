@@ -1,0 +1,112 @@
+// Stand-in for the product's platform: a collection component. Its data store holds the filter
+// values a caller set; Load selects the rows of the child table that match them and creates one
+// item of ChildMoniker per row.
+namespace Welririx.Core.Business
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Runtime.Serialization;
+    using System.Xml;
+    using System.Xml.Schema;
+    using System.Xml.Serialization;
+    using Welririx.Core.Data;
+    using Welririx.Core.Data.Paging;
+
+    public interface IComponentCollection : IComponent, IEnumerable
+    {
+        new Result Load();
+        int Count { get; }
+        IComponent this[int index] { get; }
+    }
+
+    [Serializable]
+    public abstract class ComponentCollection : Component, IComponentCollection, INonValidateComponent, IStateManager, IPager,
+        ICollection, IListSource, IDisposable, IXmlSerializable
+    {
+        private readonly List<IComponent> _items = new List<IComponent>();
+
+        protected ComponentCollection() { }
+
+        protected ComponentCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+        protected abstract string ChildMoniker { get; }
+
+        public int Count { get { return _items.Count; } }
+        public IComponent this[int index] { get { return _items[index]; } }
+        public void Add(IComponent item) { _items.Add(item); }
+        public void Clear() { _items.Clear(); }
+        public IEnumerator GetEnumerator() { return _items.GetEnumerator(); }
+        public void CopyTo(Array array, int index) { ((ICollection)_items).CopyTo(array, index); }
+        public object SyncRoot { get { return ((ICollection)_items).SyncRoot; } }
+        public bool IsSynchronized { get { return false; } }
+        public bool ContainsListCollection { get { return false; } }
+        public IList GetList() { return _items; }
+        public void Dispose() { _items.Clear(); }
+
+        /// <summary>The XML form of a collection: its filter values, one element a column.</summary>
+        public XmlSchema GetSchema() { return null; }
+
+        public void WriteXml(XmlWriter writer)
+        {
+            foreach (KeyValuePair<string, object> f in Filter())
+                writer.WriteElementString(f.Key, Convert.ToString(Database.ToDb(f.Value), System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        public void ReadXml(XmlReader reader)
+        {
+            reader.ReadStartElement();
+            while (reader.NodeType == XmlNodeType.Element)
+            {
+                string name = reader.Name;
+                Type type = UnderlyingDataStore.GetColumnType(name);
+                string text = reader.ReadElementContentAsString();
+                if (type != null) SetDataValue(name, Database.FromDb(text, type));
+            }
+            reader.ReadEndElement();
+        }
+
+        /// <summary>The filter: each column of the data store that a caller set to a value.</summary>
+        protected virtual List<KeyValuePair<string, object>> Filter()
+        {
+            List<KeyValuePair<string, object>> filter = new List<KeyValuePair<string, object>>();
+            IComponentData data = UnderlyingDataStore;
+            foreach (SchemaColumn column in Schema.Columns)
+                if (data.HasColumn(column.Name) && data.IsDirty(column.Name) && !data.IsNull(column.Name) && !IsEmptyValue(data.GetValue(column.Name)))
+                    filter.Add(new KeyValuePair<string, object>(column.Name, data.GetValue(column.Name)));
+            return filter;
+        }
+
+        public override Result Load()
+        {
+            SchemaTable table = Schema;
+            List<string> where = new List<string>();
+            Dictionary<string, object> parameters = new Dictionary<string, object>();
+            foreach (KeyValuePair<string, object> f in Filter())
+            {
+                string p = "@p" + parameters.Count;
+                where.Add(Database.Quote(f.Key) + " = " + p);
+                parameters[p] = f.Value;
+            }
+            return LoadRows("SELECT * FROM " + Database.Quote(table.Name) + (where.Count > 0 ? " WHERE " + string.Join(" AND ", where) : ""), parameters);
+        }
+
+        /// <summary>Runs one SELECT on the child table and makes an item of each row.</summary>
+        protected Result LoadRows(string sql, IDictionary<string, object> parameters)
+        {
+            Database.EnsureTable(Schema);
+            _items.Clear();
+            foreach (Dictionary<string, object> row in Database.Query(sql, parameters))
+            {
+                IComponent item = ServerApplication.NewComponent(ChildMoniker, null, UserInfo);
+                ((Component)item).Fill(row);
+                _items.Add(item);
+            }
+            IsLoaded = true;
+            return _items.Count == 0 ? Result.NoDataFound : Result.Success;
+        }
+
+        public override Result LoadByKey() { return Load(); }
+    }
+}

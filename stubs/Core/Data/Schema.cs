@@ -1,0 +1,78 @@
+// Stand-in for the product's platform: the table descriptions that every generated component
+// hands out from GetSchemaTable. The persistence layer creates and queries tables from them.
+namespace Welririx.Core.Data
+{
+    using System;
+    using System.Collections.Generic;
+
+    [Flags]
+    public enum TableType
+    {
+        None = 0, ForeignKey = 1, Validate = 2, WorkSheet = 4, Link = 8, Detail = 16, Master = 32, History = 64,
+        Table = 1 << 7, Validation = 1 << 8, SingleTable = 1 << 9, Query = 1 << 10, Mutable = 1 << 11, Lookup = 1 << 12,
+        IsNet = 1 << 13, HAASLIST_SUBSET_INQUIRY_MIRROR = 1 << 14, GslFieldsOn = 1 << 15, CommonFieldsOn = 1 << 16,
+        CodeTable = 1 << 17, Code = 1 << 18, CODE = 1 << 19, CTBFieldsOn = 1 << 20, BusinessObject = 1 << 21,
+        BaseTable = 1 << 22, Base = 1 << 23
+    }
+
+    public class SchemaColumn
+    {
+        public string Name;
+        public string CommonID;
+        public string DataType;
+        public SchemaTable ParentObject;
+        public int Length;
+        public int UseSearchOrder;
+        public int ShowSearchOrder;
+        public string DefaultValue;
+        public bool HasCheckConstraint;
+        public string Key;
+        public string FKey;
+        public string FKeyAsCommonID;
+        public string FKeyColName;
+        public string RefTable;
+    }
+
+    public class SchemaColumnCollection : List<SchemaColumn>
+    {
+        public void Add(string name, SchemaColumn column) { Add(column); }
+        public bool Contains(string name) { return this[name] != null; }
+        public SchemaColumn this[string name] { get { return Find(c => string.Equals(c.Name, name, StringComparison.OrdinalIgnoreCase)); } }
+    }
+
+    public class SchemaTable
+    {
+        public string Name;
+        public string Owner;
+        public string CommonID;
+        public string ProductFamily;
+        public bool HasNullRec;
+        public string Moniker;
+        public TableType TableType;
+        public SchemaColumnCollection Columns = new SchemaColumnCollection();
+        public List<string> PrimaryKeyColl = new List<string>();
+        public List<string> UniqueConstraintColl = new List<string>();
+    }
+
+    /// <summary>A column of a table, as the key and ID lists of components name them.</summary>
+    public class DBRef
+    {
+        public string Table;
+        public string Column;
+
+        public DBRef(string table, string column) { Table = table; Column = column; }
+    }
+
+    /// <summary>A foreign-key relationship, as GetFKRelationships describes them.</summary>
+    public class CRelation
+    {
+        public string Name;
+        public string FromProdFamAndTable;
+        public string FromKey;
+        public string ToProdFamAndTable;
+        public string ToKey;
+        public string CommonID;
+    }
+
+    public class RelationPool : Dictionary<string, CRelation> { }
+}

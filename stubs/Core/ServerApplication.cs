@@ -1,0 +1,78 @@
+// Stand-in for the product's platform: the host's application object. It creates components by
+// interface or by moniker from the loaded assemblies, holds the database setting (a SQLite
+// connection string) and reads the clock.
+namespace Welririx.Core
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Reflection;
+    using Welririx.Core.Business;
+
+    public static class ServerApplication
+    {
+        private static string _connectionString = "Data Source=agencydefined.db";
+        private static readonly Dictionary<string, Type> _types = new Dictionary<string, Type>();
+
+        /// <summary>The database the components persist in: a SQLite connection string.</summary>
+        public static string ConnectionString
+        {
+            get { return _connectionString; }
+            set { _connectionString = value; Welririx.Core.Data.Database.Close(); }
+        }
+
+        public static T NewComponent<T>() where T : class
+        {
+            Type type = typeof(T);
+            string name = type.IsInterface && type.Name.StartsWith("I") ? type.Name.Substring(1) : type.Name;
+            return (T)(object)NewComponent(type.Namespace + "." + name, null, null);
+        }
+
+        public static IComponent NewComponent(string moniker) { return NewComponent(moniker, null, null); }
+
+        public static IComponent NewComponent(string moniker, object context, object userInfo)
+        {
+            Type type = FindType(moniker);
+            if (type == null) throw new TypeLoadException("No component has the moniker " + moniker + ".");
+            IComponent component = (IComponent)Activator.CreateInstance(type);
+            Component platformComponent = component as Component;
+            if (platformComponent != null) platformComponent.UserInfo = userInfo;
+            return component;
+        }
+
+        private static Type FindType(string moniker)
+        {
+            lock (_types)
+            {
+                Type type;
+                if (_types.TryGetValue(moniker, out type)) return type;
+                type = Assemblies().Select(a => a.GetType(moniker, false)).FirstOrDefault(t => t != null && !t.IsAbstract);
+                _types[moniker] = type;
+                return type;
+            }
+        }
+
+        private static IEnumerable<Assembly> Assemblies()
+        {
+            HashSet<string> seen = new HashSet<string>();
+            Queue<Assembly> queue = new Queue<Assembly>(AppDomain.CurrentDomain.GetAssemblies());
+            while (queue.Count > 0)
+            {
+                Assembly assembly = queue.Dequeue();
+                if (!seen.Add(assembly.FullName)) continue;
+                yield return assembly;
+                foreach (AssemblyName reference in assembly.GetReferencedAssemblies())
+                {
+                    if (seen.Contains(reference.FullName) || !reference.Name.StartsWith("Welririx")) continue;
+                    Assembly loaded = null;
+                    try { loaded = Assembly.Load(reference); } catch (Exception) { }
+                    if (loaded != null) queue.Enqueue(loaded);
+                }
+            }
+        }
+
+        public static DateTime GetDateNow() { return DateTime.Now; }
+
+        public static DateTime GetDateToday() { return DateTime.Today; }
+    }
+}
