@@ -45,6 +45,7 @@ namespace Welririx.Core
         public Result(long code, ResultSeverity severity, string message) { Append(code, severity, message, null, null); }
         public Result(long code, ResultSeverity severity, Exception exception) { Append(code, severity, exception.Message, exception, null); }
         public Result(long code, ResultSeverity severity, string message, Exception exception) { Append(code, severity, message, exception, null); }
+        public Result(long code, ResultSeverity severity, string source, string message) { Append(code, severity, message, null, source); }
         public Result(long code, string message) { Append(code, ResultSeverity.Error, message, null, null); }
         public Result(string message, long code) { Append(code, ResultSeverity.Error, message, null, null); }
         public Result(string message, long code, ResultSeverity severity) { Append(code, severity, message, null, null); }

@@ -14,15 +14,23 @@ namespace AgencyDefined.Tests
         }
 
         [Theory]
+        [InlineData("AgencyAssetCode1")]
+        [InlineData("AgencyAssetCode2")]
         [InlineData("Area")]
         [InlineData("Color")]
+        [InlineData("ComponentType")]
         [InlineData("Condition")]
+        [InlineData("Direction")]
+        [InlineData("District")]
         [InlineData("Location")]
         [InlineData("Material")]
+        [InlineData("Ownership")]
         [InlineData("ServiceStatus")]
         [InlineData("SubArea")]
+        [InlineData("Surface")]
         [InlineData("UnitOfMeasure")]
         [InlineData("UnitType")]
+        [InlineData("Weather")]
         public void MaintainsAnEntry(string table)
         {
             IComponentCode code = New(table);
@@ -51,20 +59,20 @@ namespace AgencyDefined.Tests
         {
             foreach (string code in new[] { "A", "B" })
             {
-                IArea area = ServerApplication.NewComponent<IArea>();
-                area.Code = code;
-                area.Add();
+                IDistrict district = ServerApplication.NewComponent<IDistrict>();
+                district.Code = code;
+                district.Add();
             }
-            IAreaCollection all = ServerApplication.NewComponent<IAreaCollection>();
+            IDistrictCollection all = ServerApplication.NewComponent<IDistrictCollection>();
             Assert.True(all.Load().IsSuccess);
             Assert.Equal(2, all.Count);
 
-            IAreaCollection one = ServerApplication.NewComponent<IAreaCollection>();
+            IDistrictCollection one = ServerApplication.NewComponent<IDistrictCollection>();
             one.Code = "B";
             one.Load();
             Assert.Single(one);
-            Assert.IsType<Area>(one[0]);
-            Assert.Equal("B", ((IArea)one[0]).Code);
+            Assert.IsType<District>(one[0]);
+            Assert.Equal("B", ((IDistrict)one[0]).Code);
         }
     }
 }
