@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using ActionTypes = System.Collections.Generic.List<Welririx.Core.Actions.ActionType>;
-using PropertyInfoCollection = System.Collections.Generic.List<Welririx.Core.PropertyInfo>;
 using ResultSeverity = Welririx.Core.ResultSeverity;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;

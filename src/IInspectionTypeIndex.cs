@@ -6,7 +6,6 @@ using Welririx.Core.Business;
 using HC = Welririx.Core;
 using HCA = Welririx.Core.Attributes;
 using HCD = Welririx.Core.Data;
-using ISPResultID = Welririx.Common.SPResultID;
 
 using Welririx.AssetManagement.AgencyDefined;
 using Welririx.AssetManagement;

@@ -3,7 +3,6 @@ namespace Welririx.AssetManagement.AgencyDefined
 	#region Using Directives
 	using System;
 	using System.CodeDom.Compiler;
-	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
 	using Welririx.Core;

@@ -5,7 +5,6 @@ namespace Welririx.AssetManagement.AgencyDefined
     using Welririx.Core.Business;
     using System.Runtime.Serialization;
     using Welririx.Core.Attributes;
-    using HC = Welririx.Common;
     using HCD = Welririx.Core.Data;
     using HCA = Welririx.Core.Attributes;
     using HCB = Welririx.Core.Business;

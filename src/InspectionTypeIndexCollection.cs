@@ -70,7 +70,7 @@ namespace Welririx.AssetManagement.AgencyDefined
 			DataSource dsTableSource = new DataSource();
 			SchemaLoader oSchemaLoader = ServerApplication.GetSchemaLoader( GetProvider() );
 			
-			oResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.AgencyDefined","InspectionTypeIndex.Index", ref oDBSchema );
+			oResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.AgencyDefined","InspectionTypeIndex.Index", out oDBSchema );
 			if ( oResult.IsSuccess )
 			{
 			// The InspectionType schema must be added to the Index schema so the where filter on
@@ -87,7 +87,7 @@ namespace Welririx.AssetManagement.AgencyDefined
 			if (oResult.IsSuccess)
 			{ 
 				// oPager is read only after this call succeeds.
-				oResult = dsTableSource.Select_AsSingleTable(idOperativeCollection, whereOperativeCollection, ref oPager);
+				oResult = dsTableSource.Select_AsSingleTable(idOperativeCollection, whereOperativeCollection, out oPager);
 			}
 
 		    

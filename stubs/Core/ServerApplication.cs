@@ -71,6 +71,12 @@ namespace Welririx.Core
             }
         }
 
+        /// <summary>The loader of the query objects' schemas for a provider's database.</summary>
+        public static Welririx.Core.Data.SchemaLoader GetSchemaLoader(Welririx.Core.Data.DataProvider provider)
+        {
+            return new Welririx.Core.Data.SchemaLoader(provider);
+        }
+
         public static DateTime GetDateNow() { return DateTime.Now; }
 
         public static DateTime GetDateToday() { return DateTime.Today; }

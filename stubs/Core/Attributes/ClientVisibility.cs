@@ -8,6 +8,8 @@ namespace Welririx.Core.Attributes
     {
         public enum VisibilityLevel
         {
+            Advanced, AssemblyVisible, Client, DatabaseSchema, ExtendedOption, FieldDevelopment, LocalOnly, OnlyForEventHandlers,
+            PublicVisible, RequiredInternalUseOnly,
             Public, PublicProperty, PublicReadOnly, PublishForAllClients, ClientSideCanSetRetrieve, Restricted, ReadOnly,
             Protected, Private, Internal, Hidden, System, Behavioral, AppServer
         }

@@ -11,7 +11,11 @@ namespace Welririx.Core.Business
     using System.Runtime.Serialization;
     using Welririx.Core.Data;
 
-    public enum ComponentProcessStatus { None, Add, MergeOrUpdate, Delete }
+    /// <summary>
+    /// What a component is doing. While it is added its empty keys are generated; the generated
+    /// classes name that status Add or, in some tables, GenerateKeys or EnrollmentInProcess.
+    /// </summary>
+    public enum ComponentProcessStatus { None, Add, MergeOrUpdate, Delete, GenerateKeys = Add, EnrollmentInProcess = Add }
 
     public interface IReadOnlyComponent
     {
@@ -45,8 +49,15 @@ namespace Welririx.Core.Business
         Result SetDataValue(string name, object value);
     }
 
+    /// <summary>The read side of every component: whether its row has been read.</summary>
     [Serializable]
-    public abstract class Component : IComponent
+    public abstract class ReadOnlyComponent : IReadOnlyComponent
+    {
+        public abstract bool IsLoaded { get; set; }
+    }
+
+    [Serializable]
+    public abstract class Component : ReadOnlyComponent, IComponent
     {
         public const long ErrorNotInDatabase = 2030;
         public const long ErrorRequired = 2027;
@@ -55,6 +66,7 @@ namespace Welririx.Core.Business
         protected string m_sTableName;
         private readonly List<DBRef> _keyColumns = new List<DBRef>();
         private readonly List<DBRef> _idColumns = new List<DBRef>();
+        private readonly List<DBParentLinkage> _parentLinkages = new List<DBParentLinkage>();
         private readonly Dictionary<string, IComponent> _children = new Dictionary<string, IComponent>(StringComparer.OrdinalIgnoreCase);
         private Component _parent;
         private bool _isLoaded;
@@ -67,11 +79,12 @@ namespace Welririx.Core.Business
 
         public List<DBRef> KeyColumns { get { return _keyColumns; } }
         public List<DBRef> IDColumns { get { return _idColumns; } }
+        public List<DBParentLinkage> ParentLinkages { get { return _parentLinkages; } }
         public object UserInfo { get; set; }
         public ComponentProcessStatus ComponentStatus { get; protected set; }
         public bool IsValid { get; set; }
 
-        public bool IsLoaded
+        public override bool IsLoaded
         {
             get { return _isLoaded; }
             set { _isLoaded = value; if (!value) _autoLoadTried = false; }
@@ -182,6 +195,7 @@ namespace Welririx.Core.Business
         public virtual Result LoadByKey()
         {
             _autoLoadTried = true;
+            SyncChildren();
             if (!KeysSet) return Result.NoDataFound;
             return LoadWhere(KeyNames);
         }
@@ -189,11 +203,13 @@ namespace Welririx.Core.Business
         public virtual Result LoadByID()
         {
             if (_idColumns.Count == 0) return LoadByKey();
+            SyncChildren();
             return LoadWhere(_idColumns.Select(c => c.Column));
         }
 
         public virtual Result Load()
         {
+            SyncChildren();
             if (KeysSet) return LoadByKey();
             if (_idColumns.Count > 0) return LoadByID();
             return Result.NoDataFound;
@@ -264,7 +280,7 @@ namespace Welririx.Core.Business
             return new Result(ErrorRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", string.Join(", ", KeyNames), Schema.CommonID));
         }
 
-        /// <summary>Reads each child property once, so that a key set on a child reaches this component's column.</summary>
+        /// <summary>Reads each child property once, so that a key set on a child reaches this component's column (before a load or a write).</summary>
         private void SyncChildren()
         {
             foreach (string name in _children.Keys.ToList())
@@ -332,14 +348,14 @@ namespace Welririx.Core.Business
             finally { ComponentStatus = ComponentProcessStatus.None; }
         }
 
-        /// <summary>Inserts the data store as a row of the table; an empty integer key gets the next free number (1 is the null record).</summary>
+        /// <summary>Inserts the data store as a row of the table; an integer key without a value gets the next free number (1 is the null record).</summary>
         protected void InsertRow(SchemaTable table)
         {
             Database.EnsureTable(table);
             IComponentData data = UnderlyingDataStore;
             foreach (string key in table.PrimaryKeyColl)
             {
-                if (data.GetColumnType(key) == typeof(int) && IsEmptyValue(data.GetValue(key)))
+                if (data.GetColumnType(key) == typeof(int) && (data.IsNull(key) || IsEmptyValue(data.GetValue(key))))
                 {
                     object max = Database.Scalar("SELECT MAX(" + Database.Quote(key) + ") FROM " + Database.Quote(table.Name), null);
                     int next = Math.Max(max == null || max is DBNull ? 1 : Convert.ToInt32(max), 1) + 1;
@@ -410,6 +426,9 @@ namespace Welririx.Core.Business
         public Result CommitTransaction(string name) { return Run(() => Database.Release(name)); }
         public Result RollBackTransaction(string name) { return Run(() => Database.RollbackTo(name)); }
 
+        /// <summary>The database this component persists in, for the platform's query objects.</summary>
+        protected DataProvider GetProvider() { return new DataProvider(ServerApplication.ConnectionString); }
+
         private static Result Run(Action action)
         {
             try { action(); return Result.Success; }
@@ -433,6 +452,13 @@ namespace Welririx.Core.Business
             if (component != null) component._parent = this;
             _children[name] = child;
             return new Result(Result.ChildCreatedCode, ResultSeverity.Information, "Child " + name + " created.");
+        }
+
+        /// <summary>The child collection of that moniker, created and cached on first use (code 30 then).</summary>
+        protected Result GetChild(string moniker, string name, out IComponent child)
+        {
+            child = null;
+            return GetChild(moniker, name, ref child, true);
         }
 
         protected void SetChild(string moniker, string name, IComponent child)

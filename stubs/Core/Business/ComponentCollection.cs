@@ -7,6 +7,7 @@ namespace Welririx.Core.Business
     using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel;
+    using System.Data;
     using System.Runtime.Serialization;
     using System.Xml;
     using System.Xml.Schema;
@@ -96,8 +97,27 @@ namespace Welririx.Core.Business
         protected Result LoadRows(string sql, IDictionary<string, object> parameters)
         {
             Database.EnsureTable(Schema);
+            return MakeItems(Database.Query(sql, parameters));
+        }
+
+        /// <summary>Makes an item of each row of a table the query objects selected.</summary>
+        protected Result MakeItemList(DataTable table)
+        {
+            List<Dictionary<string, object>> rows = new List<Dictionary<string, object>>();
+            foreach (DataRow dataRow in table.Rows)
+            {
+                Dictionary<string, object> row = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+                foreach (DataColumn column in table.Columns)
+                    row[column.ColumnName] = dataRow[column] is DBNull ? null : dataRow[column];
+                rows.Add(row);
+            }
+            return MakeItems(rows);
+        }
+
+        private Result MakeItems(List<Dictionary<string, object>> rows)
+        {
             _items.Clear();
-            foreach (Dictionary<string, object> row in Database.Query(sql, parameters))
+            foreach (Dictionary<string, object> row in rows)
             {
                 IComponent item = ServerApplication.NewComponent(ChildMoniker, null, UserInfo);
                 ((Component)item).Fill(row);

@@ -14,7 +14,8 @@ namespace Welririx.Core.Business
         private static readonly Dictionary<Type, SchemaTable> _schemas = new Dictionary<Type, SchemaTable>();
         private readonly RowData _data;
 
-        /// <param name="columns">NAME:TYPE, TYPE one of V (text), I (integer), F (float), T (date-time); a trailing :K marks the key.</param>
+        /// <param name="columns">NAME:TYPE, TYPE one of V (text), I (integer), F (float), T (date-time); a trailing :K marks the key,
+        /// a trailing =CommonID names the column for the query objects.</param>
         protected PlatformComponent(string table, string commonId, bool hasNullRec, params string[] columns)
         {
             m_sTableName = table;
@@ -26,8 +27,9 @@ namespace Welririx.Core.Business
                     schema = new SchemaTable { Name = table, CommonID = commonId, HasNullRec = hasNullRec, Moniker = GetType().FullName };
                     foreach (string spec in columns)
                     {
-                        string[] parts = spec.Split(':');
-                        schema.Columns.Add(parts[0], new SchemaColumn { Name = parts[0], DataType = parts[1], ParentObject = schema });
+                        string[] named = spec.Split('=');
+                        string[] parts = named[0].Split(':');
+                        schema.Columns.Add(parts[0], new SchemaColumn { Name = parts[0], DataType = parts[1], ParentObject = schema, CommonID = named.Length > 1 ? named[1] : parts[0] });
                         if (parts.Length > 2) schema.PrimaryKeyColl.Add(parts[0]);
                     }
                     _schemas[GetType()] = schema;

@@ -6,8 +6,11 @@ namespace Welririx.Core.Data
     using System.Collections.Generic;
 
     [Flags]
-    public enum TableType
+    public enum TableType : long
     {
+        Standard = 1L << 32, Txn = 1L << 33, Transaction = 1L << 34, LinkTable = 1L << 35, Component = 1L << 36, CodeValue = 1L << 37,
+        InformationDetailTable = 1L << 38, PrimaryAndSecondaryKeys = 1L << 39, IsVersioned = 1L << 40, IsResourceTable = 1L << 41,
+        IsLinkageTable = 1L << 42,
         None = 0, ForeignKey = 1, Validate = 2, WorkSheet = 4, Link = 8, Detail = 16, Master = 32, History = 64,
         Table = 1 << 7, Validation = 1 << 8, SingleTable = 1 << 9, Query = 1 << 10, Mutable = 1 << 11, Lookup = 1 << 12,
         IsNet = 1 << 13, HAASLIST_SUBSET_INQUIRY_MIRROR = 1 << 14, GslFieldsOn = 1 << 15, CommonFieldsOn = 1 << 16,
@@ -61,6 +64,19 @@ namespace Welririx.Core.Data
         public string Column;
 
         public DBRef(string table, string column) { Table = table; Column = column; }
+    }
+
+    /// <summary>A link from a column of a component's table to the key column of a parent table.</summary>
+    public class DBParentLinkage
+    {
+        public string Column;
+        public string ParentColumn;
+        public string ParentTable;
+
+        public DBParentLinkage(string column, string parentColumn, string parentTable)
+        {
+            Column = column; ParentColumn = parentColumn; ParentTable = parentTable;
+        }
     }
 
     /// <summary>A foreign-key relationship, as GetFKRelationships describes them.</summary>

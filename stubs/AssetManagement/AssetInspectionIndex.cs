@@ -1,0 +1,25 @@
+// Stand-in for the product's platform: an inspection index definition (table ASSETINSPINDEX), keyed
+// by INSPNDXKEY and named by INSPNDX; inspection types list the indexes they compute.
+namespace Welririx.AssetManagement
+{
+    using System;
+    using Welririx.Core.Business;
+
+    public interface IAssetInspectionIndexBase : IComponent
+    {
+        int InspectionIndexKey { get; set; }
+    }
+
+    public interface IAssetInspectionIndex : IAssetInspectionIndexBase { }
+
+    [Serializable]
+    public class AssetInspectionIndex : PlatformComponent, IAssetInspectionIndex
+    {
+        public AssetInspectionIndex()
+            : base("ASSETINSPINDEX", "AssetInspectionIndex", false, "INSPNDXKEY:I:K=InspectionIndexKey", "INSPNDX:V=InspectionIndex")
+        {
+        }
+
+        public int InspectionIndexKey { get { return Get<int>("INSPNDXKEY"); } set { Set("INSPNDXKEY", value); } }
+    }
+}
