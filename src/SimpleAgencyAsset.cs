@@ -17,6 +17,7 @@ namespace Welririx.AssetManagement.AgencyDefined
         DateTime InstalledDateAtCurrentLocation { get; }
 		IInspectionCollection ServiceInspections { get; }
         AssetAvgMonthlyUsageAttributes AvgMonthlyUsageAttributes { get; set; }
+        Result InstallAsset();
 	}
 
 	[Serializable]

@@ -8,7 +8,6 @@ namespace Welririx.AssetManagement.AgencyDefined {
     /// <summary>
     /// This is the base class for SimpleAgencyAsset.
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class SimpleAgencyAssetBase : Welririx.AssetManagement.EquipmentAsset, Welririx.AssetManagement.AgencyDefined.ISimpleAgencyAssetBase {
         
         public static Result GetSchemaTable(out SchemaTable oTable) {

@@ -14,7 +14,6 @@ namespace Welririx.AssetManagement.AgencyDefined
 	///<Summary>
 	///Class for SimpleAgencyAsset, which is dependent on the target table VAM_V_CD_S.  
 	///</Summary>
-	[GeneratedCode("Example Vendor - Example Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract partial class SimpleAgencyAssetBase : EquipmentAsset, ISimpleAgencyAssetBase
 	{
 		/// <summary>

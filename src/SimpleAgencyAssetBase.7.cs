@@ -12,7 +12,6 @@ namespace Welririx.AssetManagement.AgencyDefined
     
     /// Component class is used to define a data component with an associated
     /// business object and database table.
-    [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class SimpleAgencyAssetBase : EquipmentAsset, ISimpleAgencyAssetBase
     {
         /// method to set the value of a given property

@@ -2,7 +2,6 @@ namespace Welririx.AssetManagement.AgencyDefined
 {
    using System;
    using System.CodeDom.Compiler;
-   using System.ComponentModel;
    using System.Resources;
    using System.Runtime.Serialization;
    using System.Xml.Schema;
@@ -12,9 +11,6 @@ namespace Welririx.AssetManagement.AgencyDefined
    using Welririx.Core.Business;
    using Welririx.Core.Data;
    using Welririx.Resources;
-   using IArea = Welririx.AssetManagement.AgencyDefined.IArea;
-   using IColor = Welririx.AssetManagement.AgencyDefined.IColor;
-   using ICondition = Welririx.AssetManagement.AgencyDefined.ICondition;
 
    /// <summary>
    /// Business component for the SimpleAgencyAssetBase class.

@@ -33,14 +33,6 @@ namespace Welririx.Core
         protected ComponentCodeData(int columnCount) : base(columnCount) { }
     }
 
-    public interface IComponentCode : IComponent
-    {
-        string Code { get; set; }
-        string Description { get; set; }
-        DateTime EffectiveDate { get; set; }
-        DateTime ExpireDate { get; set; }
-    }
-
     [Serializable]
     public abstract class ComponentCode : Component, IComponentCode
     {

@@ -50,6 +50,7 @@ namespace Welririx.Core
         public Result(string message, long code) { Append(code, ResultSeverity.Error, message, null, null); }
         public Result(string message, long code, ResultSeverity severity) { Append(code, severity, message, null, null); }
         public Result(object source, long code, ResultSeverity severity, string message) { Append(code, severity, message, null, source); }
+        public Result(object source, long code, ResultSeverity severity, string message, Exception exception) { Append(code, severity, message, exception, source); }
 
         public static Result Success { get { return new Result(); } }
         public static Result NoDataFound { get { return new Result(NoDataFoundCode, ResultSeverity.Information, "No data found."); } }

@@ -9,7 +9,7 @@ namespace Welririx.Core.Attributes
         public enum VisibilityLevel
         {
             Public, PublicProperty, PublicReadOnly, PublishForAllClients, ClientSideCanSetRetrieve, Restricted, ReadOnly,
-            Protected, Private, Internal, Hidden, System, Behavioral, AppServer, ClientSideReadOnly, CommunicationOnly
+            Protected, Private, Internal, Hidden, System, Behavioral, AppServer, ClientSideReadOnly, CommunicationOnly, Deny
         }
     }
 

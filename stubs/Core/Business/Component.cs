@@ -60,6 +60,7 @@ namespace Welririx.Core.Business
         private bool _isLoaded;
         private bool _autoLoadTried;
         private bool _loading;
+        private Dictionary<string, object> _storedRow;
 
         protected Component() { }
 
@@ -233,6 +234,7 @@ namespace Welririx.Core.Business
                     if (cell.Value == null) data.SetNull(cell.Key); else data.SetNotNull(cell.Key);
                 }
                 data.ClearDirty();
+                RememberRow();
                 IsLoaded = true;
                 _autoLoadTried = true;
                 IsValid = true;
@@ -299,6 +301,7 @@ namespace Welririx.Core.Business
                 if (!result.IsSuccess) return result;
                 InsertRow(Schema);
                 UnderlyingDataStore.ClearDirty();
+                RememberRow();
                 IsLoaded = true;
                 _autoLoadTried = true;
                 return result;
@@ -315,6 +318,7 @@ namespace Welririx.Core.Business
                 if (!result.IsSuccess) return result;
                 if (UpdateRow(Schema) == 0) return result.Add(Result.NoDataFound);
                 UnderlyingDataStore.ClearDirty();
+                RememberRow();
                 return result;
             }
             finally { ComponentStatus = ComponentProcessStatus.None; }
@@ -361,6 +365,21 @@ namespace Welririx.Core.Business
                 + string.Join(", ", parameters.Keys) + ")", parameters);
         }
 
+        /// <summary>Keeps the row as last read or written, to tell the columns changed since.</summary>
+        private void RememberRow()
+        {
+            _storedRow = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            foreach (SchemaColumn column in Schema.Columns)
+                if (UnderlyingDataStore.HasColumn(column.Name)) _storedRow[column.Name] = UnderlyingDataStore.GetValue(column.Name);
+        }
+
+        /// <summary>A column set through its property, or changed from the row as last read or written (as a
+        /// child's key that a getter copies into the data store).</summary>
+        private bool IsChanged(string name)
+        {
+            return UnderlyingDataStore.IsDirty(name) || (_storedRow != null && !Equals(_storedRow[name], UnderlyingDataStore.GetValue(name)));
+        }
+
         /// <summary>Writes the changed columns of the data store to its row; answers the rows written.</summary>
         protected int UpdateRow(SchemaTable table)
         {
@@ -371,7 +390,7 @@ namespace Welririx.Core.Business
             Dictionary<string, object> parameters = new Dictionary<string, object>();
             foreach (SchemaColumn column in table.Columns)
             {
-                if (keys.Contains(column.Name, StringComparer.OrdinalIgnoreCase) || !data.HasColumn(column.Name) || !data.IsDirty(column.Name)) continue;
+                if (keys.Contains(column.Name, StringComparer.OrdinalIgnoreCase) || !data.HasColumn(column.Name) || !IsChanged(column.Name)) continue;
                 string p = "@p" + parameters.Count;
                 sets.Add(Database.Quote(column.Name) + " = " + p);
                 parameters[p] = data.GetValue(column.Name);
@@ -435,6 +454,12 @@ namespace Welririx.Core.Business
             return new Result(Result.ChildCreatedCode, ResultSeverity.Information, "Child " + name + " created.");
         }
 
+        protected Result GetChild(string moniker, string name, out IComponent child)
+        {
+            child = null;
+            return GetChild(moniker, name, ref child, true);
+        }
+
         protected void SetChild(string moniker, string name, IComponent child)
         {
             _children[name] = child;
@@ -443,6 +468,34 @@ namespace Welririx.Core.Business
         }
 
         protected void RemoveChild(string moniker, string name) { _children.Remove(name); }
+
+        /// <summary>
+        /// The component this one points at through <paramref name="column"/> (the other's key), kept as
+        /// the child <paramref name="name"/>: a new child takes the column's key; later the child's key,
+        /// which a caller may have changed, is written back to the column.
+        /// </summary>
+        protected T Link<T>(string moniker, string name, string column) where T : class
+        {
+            IComponent child = null;
+            Result created = GetChild(moniker, name, ref child, true);
+            string key = ((Component)child).Schema.PrimaryKeyColl[0];
+            object own = GetDataValue(column);
+            if (created[0].Code == Result.ChildCreatedCode) child.SetDataValue(key, own);
+            else if (!Equals(child.GetDataValue(key), own)) SetDataValue(column, child.GetDataValue(key));
+            return (T)child;
+        }
+
+        protected void SetLink(string moniker, string name, string column, IComponent value)
+        {
+            if (value == null)
+            {
+                RemoveChild(moniker, name);
+                SetDataValue(column, Database.NullOf(UnderlyingDataStore.GetColumnType(column)));
+                return;
+            }
+            SetChild(moniker, name, value);
+            SetDataValue(column, value.GetDataValue(((Component)value).Schema.PrimaryKeyColl[0]));
+        }
 
         #endregion
     }

@@ -146,6 +146,7 @@ namespace Welririx.Core.Data
         /// <summary>The savepoints of the platform's transactions; they nest.</summary>
         public static void Savepoint(string name) { Execute("SAVEPOINT " + Quote(name), null); }
         public static void Release(string name) { Execute("RELEASE " + Quote(name), null); }
-        public static void RollbackTo(string name) { Execute("ROLLBACK TO " + Quote(name), null); Release(name); }
+        /// <summary>Rolls back to the savepoint; a table created since then is gone, so each table is checked again on next use.</summary>
+        public static void RollbackTo(string name) { Execute("ROLLBACK TO " + Quote(name), null); Release(name); _tables.Clear(); }
     }
 }

@@ -12,7 +12,8 @@ namespace Welririx.Core.Data
         Table = 1 << 7, Validation = 1 << 8, SingleTable = 1 << 9, Query = 1 << 10, Mutable = 1 << 11, Lookup = 1 << 12,
         IsNet = 1 << 13, HAASLIST_SUBSET_INQUIRY_MIRROR = 1 << 14, GslFieldsOn = 1 << 15, CommonFieldsOn = 1 << 16,
         CodeTable = 1 << 17, Code = 1 << 18, CODE = 1 << 19, CTBFieldsOn = 1 << 20, BusinessObject = 1 << 21,
-        BaseTable = 1 << 22, Base = 1 << 23, Child = 1 << 24
+        BaseTable = 1 << 22, Base = 1 << 23, Child = 1 << 24,
+        ReferenceSupport = 1 << 25, StandardProductFiveColumn = 1 << 26, Transaction = 1 << 27
     }
 
     public class SchemaColumn

@@ -1,0 +1,134 @@
+// Stand-in for the product's platform: the base of an asset class's own record (the detail, e.g.
+// COMPAGENCYSIMPLE), joined to the common record (Asset, table COMP) on COMPKEY. Saving the detail
+// saves the common record with it in one savepoint; a change of the asset's address is dated in its
+// location history. The detail's places pass through to the common record.
+namespace Welririx.AssetManagement
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Welririx.Core;
+    using Welririx.Core.Business;
+    using Welririx.Property;
+    using Welririx.Resources;
+
+    public interface IBaseAsset : IComponent
+    {
+        int AssetKey { get; set; }
+        IAsset Asset { get; set; }
+        IAddress Address { get; set; }
+        string AddressQualifier { get; set; }
+        string MapNumber { get; set; }
+        IParcel Parcel { get; set; }
+        double XCoordinate { get; set; }
+        double YCoordinate { get; set; }
+        double ZCoordinate { get; set; }
+    }
+
+    [Serializable]
+    public abstract class BaseAsset : Component, IBaseAsset
+    {
+        private IAsset _asset;
+
+        protected BaseAsset() { }
+
+        protected BaseAsset(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+        public int AssetKey { get { return (int)GetDataValue("COMPKEY"); } set { SetDataValue("COMPKEY", value); } }
+
+        public IAssetType AssetType { get { return Link<IAssetType>("Welririx.AssetManagement.AssetType", "AssetType", "COMPTYPE"); } }
+
+        public double XCoordinate { get { return (double)GetDataValue("XCOORD"); } set { SetDataValue("XCOORD", value); } }
+        public double YCoordinate { get { return (double)GetDataValue("YCOORD"); } set { SetDataValue("YCOORD", value); } }
+        public double ZCoordinate { get { return (double)GetDataValue("ZCOORD"); } set { SetDataValue("ZCOORD", value); } }
+
+        /// <summary>The common record of this asset, kept on this asset's key.</summary>
+        public virtual IAsset Asset
+        {
+            get
+            {
+                if (_asset == null) _asset = (IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, UserInfo);
+                int key = AssetKey;
+                if (!IsEmptyValue(key) && _asset.AssetKey != key) _asset.AssetKey = key;
+                return _asset;
+            }
+            set { _asset = value; }
+        }
+
+        public virtual IAddress Address { get { return Asset.Address; } set { Asset.Address = value; } }
+        public virtual string AddressQualifier { get { return Asset.AddressQualifier; } set { Asset.AddressQualifier = value; } }
+        public virtual string MapNumber { get { return Asset.MapNumber; } set { Asset.MapNumber = value; } }
+        public virtual string ParallelLineNumber { get { return Asset.ParallelLineNumber; } set { Asset.ParallelLineNumber = value; } }
+        public virtual IParcel Parcel { get { return Asset.Parcel; } set { Asset.Parcel = value; } }
+        public virtual IAsset Complex { get { return Asset.Complex; } set { Asset.Complex = value; } }
+        public virtual IEmployee ExpiredBy { get { return Asset.ExpiredBy; } set { Asset.ExpiredBy = value; } }
+        public virtual IAsset MainLine { get { return Asset.MainLine; } set { Asset.MainLine = value; } }
+        public virtual IAsset Intersection { get { return Asset.Intersection; } set { Asset.Intersection = value; } }
+        public virtual IAsset RailCrossing { get { return Asset.RailCrossing; } set { Asset.RailCrossing = value; } }
+        public virtual IAsset RailSegment { get { return Asset.RailSegment; } set { Asset.RailSegment = value; } }
+        public virtual IAsset StreetSegment { get { return Asset.StreetSegment; } set { Asset.StreetSegment = value; } }
+        public virtual IAsset ServiceLine { get { return Asset.ServiceLine; } set { Asset.ServiceLine = value; } }
+        public virtual IAsset Site { get { return Asset.Site; } set { Asset.Site = value; } }
+        public virtual IAsset UsageArea { get { return Asset.UsageArea; } set { Asset.UsageArea = value; } }
+
+        public virtual bool IsEquipmentAsset { get { return false; } }
+
+        public override Result Add() { return Save(true, ServerApplication.GetDateNow()); }
+
+        public override Result Update() { return Save(false, ServerApplication.GetDateNow()); }
+
+        /// <summary>
+        /// Writes the common record and this detail in one savepoint (a new asset takes the common
+        /// record's new key); when the asset's address changed, its location history is dated by <paramref name="date"/>.
+        /// </summary>
+        protected Result Save(bool add, DateTime date)
+        {
+            const string savepoint = "SAVE_BASEASSET";
+            Result result = BeginTransaction(savepoint);
+            if (!result.IsSuccess) return result;
+            try
+            {
+                IAsset asset = Asset;
+                asset.SetDataValue("COMPTYPE", GetDataValue("COMPTYPE"));
+                asset.SetDataValue("UNITID", GetDataValue("UNITID"));
+                int addressKey = asset.Address.AddressKey;
+                bool moved = add ? addressKey > 1 : ((Component)asset).IsDirty("ADDRKEY");
+                result = add ? asset.AddAsset() : asset.UpdateAsset();
+                if (result.IsSuccess)
+                {
+                    if (add) SetDataValue("COMPKEY", asset.AssetKey);
+                    result.Add(add ? AddInternal() : UpdateInternal());
+                }
+                if (result.IsSuccess && moved) result.Add(RecordLocation(addressKey, date));
+                result.Add(result.IsSuccess ? CommitTransaction(savepoint) : RollBackTransaction(savepoint));
+            }
+            catch (Exception exception)
+            {
+                result.Add(new Result((long)(add ? Result.MsgID.MSG_E_COMPONENT_SAVEFAILED : Result.MsgID.MSG_E_COMPONENT_UPDATEFAILED), ResultSeverity.Error, exception.Message, exception));
+                result.Add(RollBackTransaction(savepoint));
+            }
+            return result;
+        }
+
+        /// <summary>Closes the asset's open location on <paramref name="date"/> and opens one at its new address.</summary>
+        private Result RecordLocation(int addressKey, DateTime date)
+        {
+            LocationHistory open = new LocationHistory();
+            Result result = open.GetInstalledAssetHistory(AssetKey);
+            if (result.IsNoDataFound) result = Result.Success;
+            else if (result.IsSuccess)
+            {
+                open.RemovedDate = date;
+                result = open.UpdateLocationHistory();
+            }
+            if (result.IsSuccess && addressKey > 1)
+            {
+                LocationHistory opened = new LocationHistory();
+                opened.AssetKey = AssetKey;
+                opened.AddressKey = addressKey;
+                opened.InstalledDate = date;
+                result.Add(opened.Add());
+            }
+            return result;
+        }
+    }
+}
