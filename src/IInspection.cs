@@ -4,11 +4,12 @@ namespace Welririx.AssetManagement.AgencyDefined
     using Welririx.Core.Business;
 
     /// <summary>
-    /// The inspections; InspectionType filters it before Load.
+    /// The inspections; InspectionType or Asset (an asset's key) filters it before Load.
     /// </summary>
     public interface IInspectionCollectionBase : IComponentCollection
     {
         int InspectionType { get; set; }
+        int Asset { get; set; }
     }
 
     public interface IInspectionCollection : IInspectionCollectionBase

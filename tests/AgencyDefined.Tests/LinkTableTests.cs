@@ -2,6 +2,7 @@ using System;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.AgencyDefined;
 using Welririx.Core;
+using Welririx.Core.Business;
 using Xunit;
 
 namespace AgencyDefined.Tests
