@@ -29,7 +29,6 @@ namespace Welririx.AssetManagement.AgencyDefined
     ///   by the Schema. The non-generated code i.e. custom methods should be defined
     ///   in the sub-class - Class: NetworkAgencyAsset .
     /// </remarks>
-    [GeneratedCode("Example Solutions - Example Public Sector Rev 8.4.0.0","8.4.0.0")]
     public abstract partial class NetworkAgencyAssetBase : MainlineAsset, INetworkAgencyAssetBase
     {
         #region Component Methods

@@ -10,7 +10,6 @@ namespace Welririx.AssetManagement.AgencyDefined
 	/// <summary>
 	/// Base implementation for <see cref="NetworkAgencyAsset"/>
 	/// </summary>
-	[ System.CodeDom.Compiler.GeneratedCode( "Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0" ) ]
 	public abstract partial class NetworkAgencyAssetBase : MainlineAsset, INetworkAgencyAssetBase
 	{
 		/// <summary>

@@ -9,7 +9,6 @@ namespace Welririx.AssetManagement.AgencyDefined
     /// <summary>
     /// The generated Base class for NetworkAgencyAsset.
     /// </summary>
-	[System.CodeDom.Compiler.GeneratedCode("Example Solutions - Example Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class NetworkAgencyAssetBase : MainlineAsset, Welririx.AssetManagement.AgencyDefined.INetworkAgencyAssetBase
     {
         /// <summary>

@@ -151,12 +151,18 @@ namespace Welririx.AssetManagement.AgencyDefined {
             public decimal PURCCOST;
             public System.DateTime PURCDATE;
             public string SERVSTAT;
+            public const string ServiceStatusMember = "SERVSTAT";
+            public const string ServiceStatusPropertyName = "SERVSTAT";
             public double SLP;
             public string SLPUOM;
             public string SPECINST;
             public string SPECINST_SEARCH;
             public string SUBAREA;
+            public const string SubAreaMember = "SUBAREA";
+            public const string SubAreaPropertyName = "SUBAREA";
             public string SURF;
+            public const string SurfaceMember = "SURF";
+            public const string SurfacePropertyName = "SURF";
             public double TODEPTH;
             public string TODEPTHUOM;
             public double TOELEV;
@@ -167,6 +173,8 @@ namespace Welririx.AssetManagement.AgencyDefined {
             public string UNITID;
             public string UNITID2;
             public string UNITTYPE;
+            public const string UnitTypeMember = "UNITTYPE";
+            public const string UnitTypePropertyName = "UNITTYPE";
             public double WID;
             public string WIDUOM;
             public double WT;

@@ -1,6 +1,8 @@
 // Stand-in for the product's platform: the common record of every asset (table COMP, key COMPKEY),
 // which holds the asset's type, unit id, address and the other places and assets it points at. The
-// record of an asset class (simple, network, segment) is a detail joined to it on COMPKEY.
+// record of an asset class (simple, network, segment) is a detail joined to it on COMPKEY. A line
+// between two nodes (a network asset) points at its two nodes, its unit-id assets, and carries their
+// unit ids as its ID and ID2.
 namespace Welririx.AssetManagement
 {
     using System;
@@ -30,6 +32,12 @@ namespace Welririx.AssetManagement
         IAsset UsageArea { get; set; }
         IBuildingFloor BuildingFloor { get; set; }
         IBuildingRoom BuildingRoom { get; set; }
+        string ID { get; set; }
+        string ID2 { get; set; }
+        IAsset UnitIDAsset { get; set; }
+        IAsset UnitID2Asset { get; set; }
+        IAssetType UnitIDType { get; }
+        IAssetType UnitID2Type { get; }
     }
 
     public interface IAsset : IAssetBase
@@ -47,7 +55,7 @@ namespace Welririx.AssetManagement
         public Asset() : base("COMP", "Asset", true, "COMPKEY:I:K=AssetKey", "COMPTYPE:I", "UNITID:V", "ADDRKEY:I", "ADDRQUAL:V",
             "MAPNO:V", "PARALLELLINENO:V", "PARCELKEY:I", "COMPLEX:I", "EXPIREDBY:I", "MAINLINE:I", "INTERSECTION:I",
             "RAILCROSSING:I", "RAILSEGMENT:I", "STREETSEGMENT:I", "SERVICELINE:I", "SITE:I", "USAGEAREA:I",
-            "FLOORDETAILKEY:I", "ROOMDETAILKEY:I")
+            "FLOORDETAILKEY:I", "ROOMDETAILKEY:I", "UNITID2:V", "UNITIDKEY:I", "UNITID2KEY:I")
         {
         }
 
@@ -72,6 +80,22 @@ namespace Welririx.AssetManagement
         public virtual IAsset ServiceLine { get { return Link<IAsset>(AssetMoniker, "ServiceLine", "SERVICELINE"); } set { SetLink(AssetMoniker, "ServiceLine", "SERVICELINE", value); } }
         public virtual IAsset Site { get { return Link<IAsset>(AssetMoniker, "Site", "SITE"); } set { SetLink(AssetMoniker, "Site", "SITE", value); } }
         public virtual IAsset UsageArea { get { return Link<IAsset>(AssetMoniker, "UsageArea", "USAGEAREA"); } set { SetLink(AssetMoniker, "UsageArea", "USAGEAREA", value); } }
+
+        public virtual string ID { get { return Get<string>("UNITID"); } set { Set("UNITID", value ?? NullDefault.StringDefault); } }
+        public virtual string ID2 { get { return Get<string>("UNITID2"); } set { Set("UNITID2", value ?? NullDefault.StringDefault); } }
+        public virtual IAsset UnitIDAsset { get { return Link<IAsset>(AssetMoniker, "UnitIDAsset", "UNITIDKEY"); } set { SetLink(AssetMoniker, "UnitIDAsset", "UNITIDKEY", value); } }
+        public virtual IAsset UnitID2Asset { get { return Link<IAsset>(AssetMoniker, "UnitID2Asset", "UNITID2KEY"); } set { SetLink(AssetMoniker, "UnitID2Asset", "UNITID2KEY", value); } }
+        /// <summary>The asset types of the unit-id assets (the unknown type while a node has none).</summary>
+        public virtual IAssetType UnitIDType { get { return TypeOf(UnitIDAsset); } }
+        public virtual IAssetType UnitID2Type { get { return TypeOf(UnitID2Asset); } }
+
+        private IAssetType TypeOf(IAsset node)
+        {
+            IAssetType type = (IAssetType)ServerApplication.NewComponent("Welririx.AssetManagement.AssetType", null, UserInfo);
+            int key = (int)node.GetDataValue("COMPTYPE");
+            if (!IsEmptyValue(key)) type.AssetType = key;
+            return type;
+        }
 
         public virtual Result AddAsset() { return Add(); }
         public virtual Result UpdateAsset() { return Update(); }

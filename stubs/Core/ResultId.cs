@@ -12,4 +12,10 @@ namespace Welririx.Core
         public const long CREATABLE_FAILED_UPDATE = 2032;
         public const long CREATABLE_FAILED_DELETE = 2033;
     }
+
+    public static class ResultCode
+    {
+        /// <summary>The code GetChild answers for a child it has just made and not loaded (the siblings test 30).</summary>
+        public const long COMPONENT_STATE_INVALID = Result.ChildCreatedCode;
+    }
 }

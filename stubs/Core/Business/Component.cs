@@ -373,7 +373,7 @@ namespace Welririx.Core.Business
             {
                 if (!data.HasColumn(column.Name)) continue;
                 object value = data.GetValue(column.Name);
-                if (IsEmptyValue(value)) continue;
+                if (Database.IsNullValue(value)) continue;
                 columns.Add(Database.Quote(column.Name));
                 parameters["@p" + parameters.Count] = value;
             }
@@ -488,6 +488,12 @@ namespace Welririx.Core.Business
         }
 
         protected void RemoveChild(string moniker, string name) { _children.Remove(name); }
+
+        /// <summary>Drops every cached child of that moniker.</summary>
+        protected void RemoveChild(string moniker)
+        {
+            foreach (string name in _children.Where(c => c.Value.GetType().FullName == moniker).Select(c => c.Key).ToList()) _children.Remove(name);
+        }
 
         /// <summary>
         /// The component this one points at through <paramref name="column"/> (the other's key), kept as

@@ -110,10 +110,16 @@ namespace Welririx.Core.Data
             return command;
         }
 
+        /// <summary>Whether the database keeps a data-store value as NULL: the null defaults do; a blank string (" ") is a value.</summary>
+        public static bool IsNullValue(object value)
+        {
+            return value is string ? ((string)value).Length == 0 : Component.IsEmptyValue(value);
+        }
+
         /// <summary>A data-store value as the database keeps it; the null defaults become NULL.</summary>
         public static object ToDb(object value)
         {
-            if (value == null || Component.IsEmptyValue(value)) return DBNull.Value;
+            if (IsNullValue(value)) return DBNull.Value;
             if (value is DateTime) return ((DateTime)value).ToString(DateFormat, CultureInfo.InvariantCulture);
             if (value is bool) return (bool)value ? 1 : 0;
             return value;
