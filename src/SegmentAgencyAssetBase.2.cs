@@ -5,7 +5,6 @@ using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.AgencyDefined
 {
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Example Code Generator Rev 8.4.0.0", "8.4.0.0")] 
 	public abstract partial class SegmentAgencyAssetBase
 	    : Welririx.AssetManagement.SegmentAsset, Welririx.AssetManagement.AgencyDefined.ISegmentAgencyAssetBase
 	{

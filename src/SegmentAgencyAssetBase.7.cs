@@ -16,7 +16,6 @@ namespace Welririx.AssetManagement.AgencyDefined
 		/// Segment Segment_AgencyAsset base class.  Add custom business logic to 
 		/// the SegmentAgencyAsset class and not here.
 		/// </summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Contoso Solutions - Contoso Code Generator Rev 8.4.0.0", "8.4.0.0")]
 
 	public abstract partial class SegmentAgencyAssetBase: Welririx.AssetManagement.SegmentAsset, Welririx.AssetManagement.AgencyDefined.ISegmentAgencyAssetBase
 	{

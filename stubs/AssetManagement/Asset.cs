@@ -13,6 +13,7 @@ namespace Welririx.AssetManagement
     public interface IAssetBase : IComponent
     {
         int AssetKey { get; set; }
+        string ID2 { get; set; }
         IAddress Address { get; set; }
         string AddressQualifier { get; set; }
         string MapNumber { get; set; }
@@ -44,7 +45,7 @@ namespace Welririx.AssetManagement
     {
         private const string AssetMoniker = "Welririx.AssetManagement.Asset";
 
-        public Asset() : base("COMP", "Asset", true, "COMPKEY:I:K=AssetKey", "COMPTYPE:I", "UNITID:V", "ADDRKEY:I", "ADDRQUAL:V",
+        public Asset() : base("COMP", "Asset", true, "COMPKEY:I:K=AssetKey", "COMPTYPE:I", "UNITID:V", "UNITID2:V", "ADDRKEY:I", "ADDRQUAL:V",
             "MAPNO:V", "PARALLELLINENO:V", "PARCELKEY:I", "COMPLEX:I", "EXPIREDBY:I", "MAINLINE:I", "INTERSECTION:I",
             "RAILCROSSING:I", "RAILSEGMENT:I", "STREETSEGMENT:I", "SERVICELINE:I", "SITE:I", "USAGEAREA:I",
             "FLOORDETAILKEY:I", "ROOMDETAILKEY:I")
@@ -53,6 +54,7 @@ namespace Welririx.AssetManagement
 
         public int AssetKey { get { return Get<int>("COMPKEY"); } set { Set("COMPKEY", value); } }
 
+        public virtual string ID2 { get { return Get<string>("UNITID2"); } set { Set("UNITID2", value ?? NullDefault.StringDefault); } }
         public virtual string AddressQualifier { get { return Get<string>("ADDRQUAL"); } set { Set("ADDRQUAL", value ?? NullDefault.StringDefault); } }
         public virtual string MapNumber { get { return Get<string>("MAPNO"); } set { Set("MAPNO", value ?? NullDefault.StringDefault); } }
         public virtual string ParallelLineNumber { get { return Get<string>("PARALLELLINENO"); } set { Set("PARALLELLINENO", value ?? NullDefault.StringDefault); } }

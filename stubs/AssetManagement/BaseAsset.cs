@@ -22,6 +22,7 @@ namespace Welririx.AssetManagement
         double XCoordinate { get; set; }
         double YCoordinate { get; set; }
         double ZCoordinate { get; set; }
+        void Initialize();
     }
 
     [Serializable]
@@ -71,6 +72,12 @@ namespace Welririx.AssetManagement
         public virtual IAsset UsageArea { get { return Asset.UsageArea; } set { Asset.UsageArea = value; } }
 
         public virtual bool IsEquipmentAsset { get { return false; } }
+
+        /// <summary>Sets a new record up from its common record; ServerApplication.NewComponent calls it on each new asset record.</summary>
+        public virtual void Initialize() { }
+
+        /// <summary>Sets a column while the record is set up; a column the record does not have is passed over.</summary>
+        protected void InternalSetDataValue(string name, object value) { SetDataValue(name, value); }
 
         public override Result Add() { return Save(true, ServerApplication.GetDateNow()); }
 

@@ -38,27 +38,39 @@ namespace Welririx.Core
             MSG_E_COMPONENT_SAVEFAILED = 2031, MSG_E_COMPONENT_UPDATEFAILED = 2032, MSG_E_COMPONENT_DELETEFAILED = 2033
         }
 
+        /// <summary>
+        /// The severities as some callers write them (Result.ResultSeverity.Error). Inside this class the
+        /// name therefore means this list, and the enum is written in full.
+        /// </summary>
+        public static class ResultSeverity
+        {
+            public const Welririx.Core.ResultSeverity Information = Welririx.Core.ResultSeverity.Information;
+            public const Welririx.Core.ResultSeverity Warning = Welririx.Core.ResultSeverity.Warning;
+            public const Welririx.Core.ResultSeverity Error = Welririx.Core.ResultSeverity.Error;
+        }
+
         private readonly List<ResultEntry> _entries = new List<ResultEntry>();
 
         public Result() { }
 
-        public Result(long code, ResultSeverity severity, string message) { Append(code, severity, message, null, null); }
-        public Result(long code, ResultSeverity severity, Exception exception) { Append(code, severity, exception.Message, exception, null); }
-        public Result(long code, ResultSeverity severity, string message, Exception exception) { Append(code, severity, message, exception, null); }
-        public Result(long code, ResultSeverity severity, string source, string message) { Append(code, severity, message, null, source); }
+        public Result(long code, Welririx.Core.ResultSeverity severity, string message) { Append(code, severity, message, null, null); }
+        public Result(long code, Welririx.Core.ResultSeverity severity, Exception exception) { Append(code, severity, exception.Message, exception, null); }
+        public Result(long code, Welririx.Core.ResultSeverity severity, string message, Exception exception) { Append(code, severity, message, exception, null); }
+        public Result(long code, Welririx.Core.ResultSeverity severity, string source, string message) { Append(code, severity, message, null, source); }
         public Result(long code, string message) { Append(code, ResultSeverity.Error, message, null, null); }
         public Result(string message, long code) { Append(code, ResultSeverity.Error, message, null, null); }
-        public Result(string message, long code, ResultSeverity severity) { Append(code, severity, message, null, null); }
-        public Result(object source, long code, ResultSeverity severity, string message) { Append(code, severity, message, null, source); }
-        public Result(object source, long code, ResultSeverity severity, string message, Exception exception) { Append(code, severity, message, exception, source); }
+        public Result(string message, long code, Welririx.Core.ResultSeverity severity) { Append(code, severity, message, null, null); }
+        public Result(object source, long code, Welririx.Core.ResultSeverity severity, string message) { Append(code, severity, message, null, source); }
+        public Result(object source, long code, Welririx.Core.ResultSeverity severity, string message, Exception exception) { Append(code, severity, message, exception, source); }
 
         public static Result Success { get { return new Result(); } }
         public static Result NoDataFound { get { return new Result(NoDataFoundCode, ResultSeverity.Information, "No data found."); } }
         public static Result Failed { get { return new Result(1, ResultSeverity.Error, "Failed."); } }
 
-        public static Result GetExceptionResult(string message, string text)
+        /// <summary>The refusal <paramref name="code"/> (one of the platform's Messages) with its text.</summary>
+        public static Result GetExceptionResult(long code, string text)
         {
-            return new Result(1, ResultSeverity.Error, message + (string.IsNullOrEmpty(text) ? "" : ": " + text));
+            return new Result(code, ResultSeverity.Error, text);
         }
 
         public bool IsSuccess { get { return !_entries.Exists(e => e.Severity > ResultSeverity.Warning); } }
@@ -83,8 +95,8 @@ namespace Welririx.Core
             return this;
         }
 
-        public Result Add(long code, ResultSeverity severity, string message) { return Append(code, severity, message, null, null); }
-        public Result Add(string message, ResultSeverity severity, Exception exception) { return Append(1, severity, message, exception, null); }
+        public Result Add(long code, Welririx.Core.ResultSeverity severity, string message) { return Append(code, severity, message, null, null); }
+        public Result Add(long code, Welririx.Core.ResultSeverity severity, Exception exception) { return Append(code, severity, exception.Message, exception, null); }
 
         public static Result operator +(Result left, Result right)
         {
@@ -94,7 +106,7 @@ namespace Welririx.Core
             return sum;
         }
 
-        private Result Append(long code, ResultSeverity severity, string message, Exception exception, object source)
+        private Result Append(long code, Welririx.Core.ResultSeverity severity, string message, Exception exception, object source)
         {
             _entries.Add(new ResultEntry { Code = code, Severity = severity, Message = message, Exception = exception, Source = source });
             return this;

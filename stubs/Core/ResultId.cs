@@ -12,4 +12,16 @@ namespace Welririx.Core
         public const long CREATABLE_FAILED_UPDATE = 2032;
         public const long CREATABLE_FAILED_DELETE = 2033;
     }
+
+    /// <summary>The invalid-value refusal under the name some generated classes use.</summary>
+    public enum ResultEnum
+    {
+        Component_ErrorInvalidValue = 28011
+    }
+
+    /// <summary>The number of the not-effective refusal (VALIDATION_ERROR_EFFECTIVE) under the name some generated classes use.</summary>
+    public enum EffectiveResults
+    {
+        NOTEFFECTIVE = 2029
+    }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the product's platform: the host's application object. It creates components by
-// interface or by moniker from the loaded assemblies, holds the database setting (a SQLite
-// connection string) and reads the clock.
+// interface or by moniker from the loaded assemblies (a new asset record is set up through its
+// Initialize), holds the database setting (a SQLite connection string) and reads the clock.
 namespace Welririx.Core
 {
     using System;
@@ -37,6 +37,8 @@ namespace Welririx.Core
             IComponent component = (IComponent)Activator.CreateInstance(type);
             Component platformComponent = component as Component;
             if (platformComponent != null) platformComponent.UserInfo = userInfo;
+            Welririx.AssetManagement.IBaseAsset asset = component as Welririx.AssetManagement.IBaseAsset;
+            if (asset != null) asset.Initialize();
             return component;
         }
 

@@ -5,7 +5,12 @@ namespace Welririx.Resources
     using System;
     using Welririx.Core.Business;
 
-    public interface IManufacturer : IComponent
+    public interface IManufacturerBase : IComponent
+    {
+        int ManufacturerKey { get; set; }
+    }
+
+    public interface IManufacturer : IManufacturerBase
     {
     }
 
@@ -13,5 +18,7 @@ namespace Welririx.Resources
     public class Manufacturer : PlatformComponent, IManufacturer
     {
         public Manufacturer() : base("MFG", "Manufacturer", true, "MFGKEY:I:K") { }
+
+        public int ManufacturerKey { get { return Get<int>("MFGKEY"); } set { Set("MFGKEY", value); } }
     }
 }

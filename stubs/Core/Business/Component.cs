@@ -13,9 +13,9 @@ namespace Welririx.Core.Business
 
     /// <summary>
     /// What a component is doing. While it is added its empty keys are generated; the generated
-    /// classes name that status Add or, in some tables, GenerateKeys or EnrollmentInProcess.
+    /// classes name that status Add or, in some tables, GenerateKeys, EnrollmentInProcess or InsertSlave.
     /// </summary>
-    public enum ComponentProcessStatus { None, Add, MergeOrUpdate, Delete, GenerateKeys = Add, EnrollmentInProcess = Add }
+    public enum ComponentProcessStatus { None, Add, MergeOrUpdate, Delete, GenerateKeys = Add, EnrollmentInProcess = Add, InsertSlave = Add }
 
     public interface IReadOnlyComponent
     {
@@ -373,7 +373,7 @@ namespace Welririx.Core.Business
             {
                 if (!data.HasColumn(column.Name)) continue;
                 object value = data.GetValue(column.Name);
-                if (IsEmptyValue(value)) continue;
+                if (Database.IsNullDefault(value)) continue;
                 columns.Add(Database.Quote(column.Name));
                 parameters["@p" + parameters.Count] = value;
             }

@@ -113,10 +113,16 @@ namespace Welririx.Core.Data
         /// <summary>A data-store value as the database keeps it; the null defaults become NULL.</summary>
         public static object ToDb(object value)
         {
-            if (value == null || Component.IsEmptyValue(value)) return DBNull.Value;
+            if (IsNullDefault(value)) return DBNull.Value;
             if (value is DateTime) return ((DateTime)value).ToString(DateFormat, CultureInfo.InvariantCulture);
             if (value is bool) return (bool)value ? 1 : 0;
             return value;
+        }
+
+        /// <summary>Null or a null default; a blank text other than the empty one (" ") is a value.</summary>
+        public static bool IsNullDefault(object value)
+        {
+            return value is string ? (string)value == NullDefault.StringDefault : Component.IsEmptyValue(value);
         }
 
         /// <summary>A database value converted to a data-store field's type; NULL becomes its null default.</summary>
