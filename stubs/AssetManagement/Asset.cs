@@ -57,6 +57,8 @@ namespace Welririx.AssetManagement
             "RAILCROSSING:I", "RAILSEGMENT:I", "STREETSEGMENT:I", "SERVICELINE:I", "SITE:I", "USAGEAREA:I",
             "FLOORDETAILKEY:I", "ROOMDETAILKEY:I", "UNITID2:V", "UNITIDKEY:I", "UNITID2KEY:I")
         {
+            // A record without a parallel line keeps the blank line number, as the asset details do.
+            UnderlyingDataStore.SetValue("PARALLELLINENO", " ");
         }
 
         public int AssetKey { get { return Get<int>("COMPKEY"); } set { Set("COMPKEY", value); } }

@@ -18,4 +18,16 @@ namespace Welririx.Core
         /// <summary>The code GetChild answers for a child it has just made and not loaded (the siblings test 30).</summary>
         public const long COMPONENT_STATE_INVALID = Result.ChildCreatedCode;
     }
+
+    /// <summary>The invalid-value refusal under the name some generated classes use.</summary>
+    public enum ResultEnum
+    {
+        Component_ErrorInvalidValue = 28011
+    }
+
+    /// <summary>The number of the not-effective refusal (VALIDATION_ERROR_EFFECTIVE) under the name some generated classes use.</summary>
+    public enum EffectiveResults
+    {
+        NOTEFFECTIVE = 2029
+    }
 }

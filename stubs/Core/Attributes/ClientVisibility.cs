@@ -12,7 +12,7 @@ namespace Welririx.Core.Attributes
             PublicVisible, RequiredInternalUseOnly,
             Public, PublicProperty, PublicReadOnly, PublishForAllClients, ClientSideCanSetRetrieve, Restricted, ReadOnly,
             Protected, Private, Internal, Hidden, System, Behavioral, AppServer, ClientSideReadOnly, CommunicationOnly, Deny,
-            Application, DataTransferObject
+            Application, DataTransferObject, INTERNAL = Internal
         }
     }
 
