@@ -16,6 +16,8 @@ namespace Welririx.AssetManagement.AgencyDefined
         IInspectionTypeIndexCollection ServiceInspectionTypeIndexType { get; }
         IInspectionTypeObservationCollection ObservationDefinitions { get; }
         int InspectionTypeKey { get; set; }
+        InspectionObservation ObservationSetting { get; set; }
+        bool UsesComponents { get; set; }
     }
 
     public interface IInspectionType : IInspectionTypeBase

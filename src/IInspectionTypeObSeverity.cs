@@ -10,6 +10,7 @@ namespace Welririx.AssetManagement.AgencyDefined
     {
         IInspectionTypeObservation ObservationDefinitionKey { get; set; }
         string ObservationSeverity { get; set; }
+        int ObservationSeverityKey { get; set; }
     }
 
     public interface IInspectionTypeObSeverity : IInspectionTypeObSeverityBase

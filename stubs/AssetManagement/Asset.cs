@@ -13,6 +13,7 @@ namespace Welririx.AssetManagement
     public interface IAssetBase : IComponent
     {
         int AssetKey { get; set; }
+        IAssetType AssetType { get; }
         IAddress Address { get; set; }
         string AddressQualifier { get; set; }
         string MapNumber { get; set; }
@@ -52,6 +53,8 @@ namespace Welririx.AssetManagement
         }
 
         public int AssetKey { get { return Get<int>("COMPKEY"); } set { Set("COMPKEY", value); } }
+
+        public virtual IAssetType AssetType { get { return Link<IAssetType>("Welririx.AssetManagement.AssetType", "AssetType", "COMPTYPE"); } }
 
         public virtual string AddressQualifier { get { return Get<string>("ADDRQUAL"); } set { Set("ADDRQUAL", value ?? NullDefault.StringDefault); } }
         public virtual string MapNumber { get { return Get<string>("MAPNO"); } set { Set("MAPNO", value ?? NullDefault.StringDefault); } }

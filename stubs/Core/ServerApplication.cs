@@ -1,6 +1,6 @@
 // Stand-in for the product's platform: the host's application object. It creates components by
 // interface or by moniker from the loaded assemblies, holds the database setting (a SQLite
-// connection string) and reads the clock.
+// connection string), runs the event handlers the host registers by handler key and reads the clock.
 namespace Welririx.Core
 {
     using System;
@@ -9,8 +9,13 @@ namespace Welririx.Core
     using System.Reflection;
     using Welririx.Core.Business;
 
+    /// <summary>An event handler the host registers: it computes a value from the arguments of the call.</summary>
+    public delegate Result SpecificEventHandler(object userInfo, object[] args, out object value);
+
     public static class ServerApplication
     {
+        public const long ErrorEventHandler = 2036;
+        private static readonly Dictionary<int, SpecificEventHandler> _eventHandlers = new Dictionary<int, SpecificEventHandler>();
         private static string _connectionString = "Data Source=agencydefined.db";
         private static readonly Dictionary<string, Type> _types = new Dictionary<string, Type>();
 
@@ -29,6 +34,8 @@ namespace Welririx.Core
         }
 
         public static IComponent NewComponent(string moniker) { return NewComponent(moniker, null, null); }
+
+        public static IComponent NewComponent(string moniker, object userInfo) { return NewComponent(moniker, null, userInfo); }
 
         public static IComponent NewComponent(string moniker, object context, object userInfo)
         {
@@ -75,6 +82,34 @@ namespace Welririx.Core
         public static Welririx.Core.Data.SchemaLoader GetSchemaLoader(Welririx.Core.Data.DataProvider provider)
         {
             return new Welririx.Core.Data.SchemaLoader(provider);
+        }
+
+        /// <summary>Registers the handler of a handler key (null removes it); the host or a test fills this registry.</summary>
+        public static void RegisterEventHandler(int handlerKey, SpecificEventHandler handler)
+        {
+            lock (_eventHandlers)
+            {
+                if (handler == null) _eventHandlers.Remove(handlerKey);
+                else _eventHandlers[handlerKey] = handler;
+            }
+        }
+
+        /// <summary>Runs the handler registered for <paramref name="handlerKey"/> and hands back its value.</summary>
+        public static Result InvokeSpecificEvent(int handlerKey, object userInfo, out object value, object[] args)
+        {
+            value = null;
+            SpecificEventHandler handler;
+            lock (_eventHandlers) _eventHandlers.TryGetValue(handlerKey, out handler);
+            if (handler == null) return new Result(ErrorEventHandler, ResultSeverity.Error, "No event handler is registered for key " + handlerKey + ".");
+            try
+            {
+                return handler(userInfo, args, out value) ?? Result.Success;
+            }
+            catch (Exception exception)
+            {
+                value = null;
+                return new Result(ErrorEventHandler, ResultSeverity.Error, exception);
+            }
         }
 
         public static DateTime GetDateNow() { return DateTime.Now; }

@@ -11,7 +11,8 @@ namespace Welririx.Core.Attributes
             Advanced, AssemblyVisible, Client, DatabaseSchema, ExtendedOption, FieldDevelopment, LocalOnly, OnlyForEventHandlers,
             PublicVisible, RequiredInternalUseOnly,
             Public, PublicProperty, PublicReadOnly, PublishForAllClients, ClientSideCanSetRetrieve, Restricted, ReadOnly,
-            Protected, Private, Internal, Hidden, System, Behavioral, AppServer, ClientSideReadOnly, CommunicationOnly, Deny
+            Protected, Private, Internal, Hidden, System, Behavioral, AppServer, ClientSideReadOnly, CommunicationOnly, Deny,
+            PrivateUse, WebService, ModifyOnDeepCopy, InternalOnly, KeepPublic
         }
     }
 

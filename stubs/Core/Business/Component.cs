@@ -13,9 +13,10 @@ namespace Welririx.Core.Business
 
     /// <summary>
     /// What a component is doing. While it is added its empty keys are generated; the generated
-    /// classes name that status Add or, in some tables, GenerateKeys or EnrollmentInProcess.
+    /// classes name that status Add or, in some tables, GenerateKeys, EnrollmentInProcess, Create, Initiating or Loading.
     /// </summary>
-    public enum ComponentProcessStatus { None, Add, MergeOrUpdate, Delete, GenerateKeys = Add, EnrollmentInProcess = Add }
+    public enum ComponentProcessStatus { None, Add, MergeOrUpdate, Delete, GenerateKeys = Add, EnrollmentInProcess = Add,
+        Create = Add, Initiating = Add, Loading = Add }
 
     public interface IReadOnlyComponent
     {
@@ -308,7 +309,8 @@ namespace Welririx.Core.Business
         public virtual Result Update() { return UpdateInternal(); }
         public virtual Result Delete() { return DeleteInternal(); }
 
-        protected virtual Result AddInternal()
+        /// <summary>Checks and inserts the row; the platform's own helpers (AssetIndex) call it for a component whose Add hands the write to them.</summary>
+        protected internal virtual Result AddInternal()
         {
             ComponentStatus = ComponentProcessStatus.Add;
             try

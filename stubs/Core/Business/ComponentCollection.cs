@@ -1,6 +1,6 @@
 // Stand-in for the product's platform: a collection component. Its data store holds the filter
 // values a caller set; Load selects the rows of the child table that match them and creates one
-// item of ChildMoniker per row.
+// item of ChildMoniker per row. With AutoLoad set it loads itself the first time its items are read.
 namespace Welririx.Core.Business
 {
     using System;
@@ -19,6 +19,7 @@ namespace Welririx.Core.Business
     {
         new Result Load();
         int Count { get; }
+        bool AutoLoad { get; set; }
         IComponent this[int index] { get; }
     }
 
@@ -34,16 +35,28 @@ namespace Welririx.Core.Business
 
         protected abstract string ChildMoniker { get; }
 
-        public int Count { get { return _items.Count; } }
-        public IComponent this[int index] { get { return _items[index]; } }
+        /// <summary>When set, the collection loads itself the first time its items are read.</summary>
+        public bool AutoLoad { get; set; }
+
+        private List<IComponent> Items
+        {
+            get
+            {
+                if (AutoLoad && !IsLoaded) Load();
+                return _items;
+            }
+        }
+
+        public int Count { get { return Items.Count; } }
+        public IComponent this[int index] { get { return Items[index]; } }
         public void Add(IComponent item) { _items.Add(item); }
         public void Clear() { _items.Clear(); }
-        public IEnumerator GetEnumerator() { return _items.GetEnumerator(); }
-        public void CopyTo(Array array, int index) { ((ICollection)_items).CopyTo(array, index); }
+        public IEnumerator GetEnumerator() { return Items.GetEnumerator(); }
+        public void CopyTo(Array array, int index) { ((ICollection)Items).CopyTo(array, index); }
         public object SyncRoot { get { return ((ICollection)_items).SyncRoot; } }
         public bool IsSynchronized { get { return false; } }
         public bool ContainsListCollection { get { return false; } }
-        public IList GetList() { return _items; }
+        public IList GetList() { return Items; }
         public void Dispose() { _items.Clear(); }
 
         /// <summary>The XML form of a collection: its filter values, one element a column.</summary>
