@@ -12,7 +12,8 @@ namespace Welririx.Core.Attributes
             PublicVisible, RequiredInternalUseOnly,
             Public, PublicProperty, PublicReadOnly, PublishForAllClients, ClientSideCanSetRetrieve, Restricted, ReadOnly,
             Protected, Private, Internal, Hidden, System, Behavioral, AppServer, ClientSideReadOnly, CommunicationOnly, Deny,
-            Application, DataTransferObject, INTERNAL = Internal
+            Application, DataTransferObject, INTERNAL = Internal,
+            PrivateUse, WebService, ModifyOnDeepCopy, InternalOnly, KeepPublic
         }
     }
 

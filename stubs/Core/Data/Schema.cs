@@ -17,7 +17,7 @@ namespace Welririx.Core.Data
         CodeTable = 1 << 17, Code = 1 << 18, CODE = 1 << 19, CTBFieldsOn = 1 << 20, BusinessObject = 1 << 21,
         BaseTable = 1 << 22, Base = 1 << 23, Child = 1 << 24,
         ReferenceSupport = 1 << 25, StandardProductFiveColumn = 1 << 26, NetworkAsset = 1 << 27,
-        PropertyTable = 1 << 28, BusinessData = 1 << 29
+        PropertyTable = 1 << 28, BusinessData = 1 << 29, StandardTable = 1 << 30, AgencyDefined = 1L << 31
     }
 
     public class SchemaColumn
