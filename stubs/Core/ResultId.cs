@@ -30,4 +30,9 @@ namespace Welririx.Core
     {
         NOTEFFECTIVE = 2029
     }
+
+    public static class ResultIds
+    {
+        public const long InvalidValue = 28011;
+    }
 }
