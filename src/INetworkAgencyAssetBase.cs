@@ -21,7 +21,7 @@ namespace Welririx.AssetManagement.AgencyDefined
     /// <summary>
     /// The collection of network agency assets; UnitIDAsset (the key of the first node) filters it before Load.
     /// </summary>
-    public interface INetworkAgencyAssetCollectionBase : IComponentCollection
+    public interface INetworkAgencyAssetCollectionBase : IBaseAssetCollection
     {
         int UnitIDAsset { get; set; }
     }

@@ -20,7 +20,7 @@ namespace Welririx.AssetManagement.AgencyDefined
     /// <summary>
     /// The collection of segment agency assets; Segment (a segment definition's key) filters it before Load.
     /// </summary>
-    public interface ISegmentAgencyAssetCollectionBase : IComponentCollection
+    public interface ISegmentAgencyAssetCollectionBase : IBaseAssetCollection
     {
         int Segment { get; set; }
     }

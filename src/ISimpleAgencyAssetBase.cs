@@ -27,7 +27,7 @@ namespace Welririx.AssetManagement.AgencyDefined
     /// <summary>
     /// The collection of simple agency assets.
     /// </summary>
-    public interface ISimpleAgencyAssetCollectionBase : IComponentCollection
+    public interface ISimpleAgencyAssetCollectionBase : IBaseAssetCollection
     {
     }
 

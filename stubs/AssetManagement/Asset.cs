@@ -2,13 +2,16 @@
 // which holds the asset's type, unit id, address and the other places and assets it points at. The
 // record of an asset class (simple, network, segment) is a detail joined to it on COMPKEY. A line
 // between two nodes (a network asset) points at its two nodes, its unit-id assets, and carries their
-// unit ids as its ID and ID2.
+// unit ids as its ID and ID2. A record that keeps its asset's detail itself (as the module's agency-
+// defined asset does) answers Detail and is told of each change of a column before it takes it.
 namespace Welririx.AssetManagement
 {
     using System;
+    using System.Runtime.Serialization;
     using Welririx.AssetManagement.Building;
     using Welririx.Core;
     using Welririx.Core.Business;
+    using Welririx.Core.Data;
     using Welririx.Property;
     using Welririx.Resources;
 
@@ -55,11 +58,14 @@ namespace Welririx.AssetManagement
         public Asset() : base("COMP", "Asset", true, "COMPKEY:I:K=AssetKey", "COMPTYPE:I", "UNITID:V", "ADDRKEY:I", "ADDRQUAL:V",
             "MAPNO:V", "PARALLELLINENO:V", "PARCELKEY:I", "COMPLEX:I", "EXPIREDBY:I", "MAINLINE:I", "INTERSECTION:I",
             "RAILCROSSING:I", "RAILSEGMENT:I", "STREETSEGMENT:I", "SERVICELINE:I", "SITE:I", "USAGEAREA:I",
-            "FLOORDETAILKEY:I", "ROOMDETAILKEY:I", "UNITID2:V", "UNITIDKEY:I", "UNITID2KEY:I")
+            "FLOORDETAILKEY:I", "ROOMDETAILKEY:I", "UNITID2:V", "UNITIDKEY:I", "UNITID2KEY:I", "COMMENTS:V")
         {
             // A record without a parallel line keeps the blank line number, as the asset details do.
             UnderlyingDataStore.SetValue("PARALLELLINENO", " ");
         }
+
+        /// <summary>A record sent whole by a formatter starts empty here; its values come by key.</summary>
+        public Asset(SerializationInfo info, StreamingContext context) : this() { }
 
         public int AssetKey { get { return Get<int>("COMPKEY"); } set { Set("COMPKEY", value); } }
 
@@ -99,7 +105,47 @@ namespace Welririx.AssetManagement
             return type;
         }
 
+        /// <summary>The asset's type, read anew from COMPTYPE on each call (the unknown type while it has none).</summary>
+        public IAssetType AssetType { get { return TypeOf(this); } }
+
+        /// <summary>The record of the asset's class; the common record alone keeps none.</summary>
+        public virtual IBaseAsset Detail { get { return null; } }
+
+        public virtual bool IsEquipmentAsset { get { IBaseAsset detail = Detail; return detail != null && detail.IsEquipmentAsset; } }
+
+        public virtual string ComponentName { get { return Schema.CommonID; } }
+
         public virtual Result AddAsset() { return Add(); }
         public virtual Result UpdateAsset() { return Update(); }
+
+        /// <summary>Empties the record: every column back to its null value, nothing loaded, no linked record kept.</summary>
+        public virtual Result Clear()
+        {
+            foreach (SchemaColumn column in Schema.Columns)
+            {
+                UnderlyingDataStore.SetValue(column.Name, Database.NullOf(UnderlyingDataStore.GetColumnType(column.Name)));
+                UnderlyingDataStore.SetNull(column.Name);
+            }
+            UnderlyingDataStore.ClearDirty();
+            RemoveChildren();
+            IsLoaded = false;
+            return Result.Success;
+        }
+
+        /// <summary>Tells of a column about to change to <paramref name="newValue"/> (the data store still holds the old value).</summary>
+        public virtual void OnPropertyChanged(object source, string propertyName, object newValue) { }
+
+        public override Result SetDataValue(string name, object value)
+        {
+            Type type = UnderlyingDataStore.GetColumnType(name);
+            if (type != null && value != null && value.GetType() == type && !Equals(base.GetDataValue(name), value))
+                OnPropertyChanged(this, name, value);
+            return base.SetDataValue(name, value);
+        }
+
+        /// <summary>A property of <paramref name="comp"/> by its name or by the column that keeps it.</summary>
+        protected virtual object GetProperty(IComponent comp, string prop) { return NamedProperty.Get(comp, prop); }
+
+        protected virtual Result SetProperty(IComponent comp, string prop, object val) { return NamedProperty.Set(comp, prop, val); }
     }
 }

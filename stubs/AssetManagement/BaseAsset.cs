@@ -1,13 +1,17 @@
 // Stand-in for the product's platform: the base of an asset class's own record (the detail, e.g.
 // COMPAGENCYSIMPLE), joined to the common record (Asset, table COMP) on COMPKEY. Saving the detail
-// saves the common record with it in one savepoint; a change of the asset's address is dated in its
-// location history. The detail's places pass through to the common record.
+// saves the common record with it in one savepoint, deleting it deletes both; a change of the asset's
+// address is dated in its location history. The detail's places and comments pass through to the
+// common record; the common columns it repeats (type, unit id) are shared with a common record handed
+// to it. Its properties can be read and written by name.
 namespace Welririx.AssetManagement
 {
     using System;
+    using System.Collections.Generic;
     using System.Runtime.Serialization;
     using Welririx.Core;
     using Welririx.Core.Business;
+    using Welririx.Core.Data;
     using Welririx.Property;
     using Welririx.Resources;
 
@@ -22,7 +26,13 @@ namespace Welririx.AssetManagement
         double XCoordinate { get; set; }
         double YCoordinate { get; set; }
         double ZCoordinate { get; set; }
+        string Comments { get; set; }
+        int GISStaticIdentifier { get; set; }
+        bool IsEquipmentAsset { get; }
         void Initialize();
+        Result GetIndexValue(string indexName, DateTime calcDate, out double indexValue);
+        object GetProperty(string name);
+        Result SetProperty(string name, object value);
     }
 
     [Serializable]
@@ -41,6 +51,8 @@ namespace Welririx.AssetManagement
         public double XCoordinate { get { return (double)GetDataValue("XCOORD"); } set { SetDataValue("XCOORD", value); } }
         public double YCoordinate { get { return (double)GetDataValue("YCOORD"); } set { SetDataValue("YCOORD", value); } }
         public double ZCoordinate { get { return (double)GetDataValue("ZCOORD"); } set { SetDataValue("ZCOORD", value); } }
+        public int GISStaticIdentifier { get { return (int)GetDataValue("GISSTATIC"); } set { SetDataValue("GISSTATIC", value); } }
+        public string Comments { get { return (string)Asset.GetDataValue("COMMENTS"); } set { Asset.SetDataValue("COMMENTS", value ?? NullDefault.StringDefault); } }
 
         /// <summary>The common record of this asset, kept on this asset's key.</summary>
         public virtual IAsset Asset
@@ -74,7 +86,44 @@ namespace Welririx.AssetManagement
         public virtual bool IsEquipmentAsset { get { return false; } }
 
         /// <summary>Sets a new record up from its common record; ServerApplication.NewComponent calls it on each new asset record.</summary>
-        public virtual void Initialize() { }
+        public virtual void Initialize() { ShareCommonColumns(Asset, false); }
+
+        /// <summary>
+        /// The common columns this record repeats: on a save a value set on this record goes to the common
+        /// record (so does any value while the common record has none); otherwise this record takes the
+        /// common record's value without marking it changed.
+        /// </summary>
+        private void ShareCommonColumns(IAsset asset, bool saving)
+        {
+            foreach (string column in new[] { "COMPTYPE", "UNITID" })
+            {
+                object common = asset.GetDataValue(column);
+                if (saving && (IsDirty(column) || IsEmptyValue(common))) asset.SetDataValue(column, GetDataValue(column));
+                else if (!IsEmptyValue(common))
+                {
+                    UnderlyingDataStore.SetValue(column, common);
+                    UnderlyingDataStore.SetNotNull(column);
+                }
+            }
+        }
+
+        public object GetProperty(string name) { return NamedProperty.Get(this, name); }
+
+        public new Result SetProperty(string name, object value) { return NamedProperty.Set(this, name, value); }
+
+        /// <summary>The value of the named inspection index of this asset recorded last on or before <paramref name="calcDate"/> (its index history).</summary>
+        public Result GetIndexValue(string indexName, DateTime calcDate, out double indexValue)
+        {
+            indexValue = 0;
+            if (Convert.ToInt32(Database.Scalar("SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name = 'INDEXHISTORY'", null)) == 0) return Result.NoDataFound;
+            Database.EnsureTable(new AssetInspectionIndex().Schema);
+            object value = Database.Scalar("SELECT h.\"INDEXVAL\" FROM \"INDEXHISTORY\" h JOIN \"ASSETINSPINDEX\" i ON i.\"INSPNDXKEY\" = h.\"INDEXKEY\""
+                + " WHERE h.\"COMPKEY\" = @asset AND i.\"INSPNDX\" = @index AND h.\"INSPDATE\" <= @date ORDER BY h.\"INSPDATE\" DESC LIMIT 1",
+                new Dictionary<string, object> { { "@asset", AssetKey }, { "@index", indexName }, { "@date", Database.ToDb(calcDate) } });
+            if (value == null || value is DBNull) return Result.NoDataFound;
+            indexValue = Convert.ToDouble(value);
+            return Result.Success;
+        }
 
         /// <summary>Sets a column while the record is set up; a column the record does not have is passed over.</summary>
         protected void InternalSetDataValue(string name, object value) { SetDataValue(name, value); }
@@ -95,8 +144,7 @@ namespace Welririx.AssetManagement
             try
             {
                 IAsset asset = Asset;
-                asset.SetDataValue("COMPTYPE", GetDataValue("COMPTYPE"));
-                asset.SetDataValue("UNITID", GetDataValue("UNITID"));
+                ShareCommonColumns(asset, true);
                 int addressKey = asset.Address.AddressKey;
                 bool moved = add ? addressKey > 1 : ((Component)asset).IsDirty("ADDRKEY");
                 result = add ? asset.AddAsset() : asset.UpdateAsset();
@@ -113,6 +161,20 @@ namespace Welririx.AssetManagement
                 result.Add(new Result((long)(add ? Result.MsgID.MSG_E_COMPONENT_SAVEFAILED : Result.MsgID.MSG_E_COMPONENT_UPDATEFAILED), ResultSeverity.Error, exception.Message, exception));
                 result.Add(RollBackTransaction(savepoint));
             }
+            return result;
+        }
+
+        /// <summary>Deletes this record and its common record in one savepoint (the common record by its key alone, so that a record that keeps this one as its detail is not asked to delete it again).</summary>
+        public override Result Delete()
+        {
+            const string savepoint = "DELETE_BASEASSET";
+            Result result = BeginTransaction(savepoint);
+            if (!result.IsSuccess) return result;
+            IAsset common = (IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", null, UserInfo);
+            common.AssetKey = AssetKey;
+            result = DeleteInternal();
+            if (result.IsSuccess) result.Add(common.Delete());
+            result.Add(result.IsSuccess ? CommitTransaction(savepoint) : RollBackTransaction(savepoint));
             return result;
         }
 

@@ -38,10 +38,11 @@ namespace Welririx.AssetManagement
         public virtual IAsset UnitID2Asset { get { return Asset.UnitID2Asset; } set { Asset.UnitID2Asset = value; } }
 
         /// <summary>Reads the common record of a saved asset, whose nodes and line number a subclass copies into its detail.</summary>
-        public virtual void Initialize()
+        public override void Initialize()
         {
             IAsset asset = Asset;
             if (!IsEmptyValue(AssetKey) && !asset.IsLoaded) asset.LoadByKey();
+            base.Initialize();
         }
 
         /// <summary>Sets a column of the detail from the platform's own code, as a caller's SetDataValue does.</summary>

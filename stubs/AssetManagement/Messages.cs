@@ -12,5 +12,8 @@ namespace Welririx.AssetManagement
 
         /// <summary>Updating a segment asset failed with an exception.</summary>
         public const long FailedUpdatePoint = 3102;
+
+        /// <summary>Another asset installed at the address holds the position chosen.</summary>
+        public const long PositionTaken = 3103;
     }
 }

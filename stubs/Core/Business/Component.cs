@@ -489,6 +489,9 @@ namespace Welririx.Core.Business
 
         protected void RemoveChild(string moniker, string name) { _children.Remove(name); }
 
+        /// <summary>Drops every cached child.</summary>
+        protected void RemoveChildren() { _children.Clear(); }
+
         /// <summary>Drops every cached child of that moniker.</summary>
         protected void RemoveChild(string moniker)
         {

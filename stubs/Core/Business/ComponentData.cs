@@ -17,6 +17,7 @@ namespace Welririx.Core.Business
         void SetDirty(string name);
         void ClearDirty();
         bool HasColumn(string name);
+        bool ColumnExists(string name);
         Type GetColumnType(string name);
         object GetValue(string name);
         void SetValue(string name, object value);
@@ -53,6 +54,7 @@ namespace Welririx.Core.Business
         }
 
         public bool HasColumn(string name) { return Field(name) != null; }
+        public bool ColumnExists(string name) { return HasColumn(name); }
         public Type GetColumnType(string name) { FieldInfo f = Field(name); return f == null ? null : f.FieldType; }
         public object GetValue(string name) { FieldInfo f = Field(name); return f == null ? null : f.GetValue(this); }
         public void SetValue(string name, object value) { FieldInfo f = Field(name); if (f != null) f.SetValue(this, value); }

@@ -110,6 +110,7 @@ namespace Welririx.Core.Business
             public void SetDirty(string name) { _dirty.Add(name); }
             public void ClearDirty() { _dirty.Clear(); }
             public bool HasColumn(string name) { return _types.ContainsKey(name); }
+            public bool ColumnExists(string name) { return HasColumn(name); }
             public Type GetColumnType(string name) { Type type; return _types.TryGetValue(name, out type) ? type : null; }
             public object GetValue(string name) { object value; return _values.TryGetValue(name, out value) ? value : null; }
             public void SetValue(string name, object value) { if (_types.ContainsKey(name)) _values[name] = value; }
