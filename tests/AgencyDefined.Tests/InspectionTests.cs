@@ -247,7 +247,7 @@ namespace AgencyDefined.Tests
 
         private const int NullInt = Welririx.Core.Business.NullDefault.IntDefault;
 
-        [Fact(Skip = "IndexHistory.Update creates Welririx.AssetManagement.AgencyDefinedAsset, which comes into the build with issue 9")]
+        [Fact]
         public void RecomputesAnIndexValueThroughItsEventHandler()
         {
             int number = NewInspection("R-1").InspectionNumber;
