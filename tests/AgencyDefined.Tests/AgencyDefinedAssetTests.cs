@@ -21,16 +21,6 @@ namespace AgencyDefined.Tests
             NewType(Odd, AssetTypeClass.Unknown);
         }
 
-        private static IAssetType NewType(int key, AssetTypeClass @class, bool system = false)
-        {
-            IAssetType type = ServerApplication.NewComponent<IAssetType>();
-            type.AssetType = key;
-            type.Class = @class;
-            if (system) type.SetDataValue("SYSTEMTYPE", "Y");
-            Assert.True(type.Add().IsSuccess);
-            return type;
-        }
-
         private static IAgencyDefinedAsset NewAsset(int type, string id = null)
         {
             IAgencyDefinedAsset asset = ServerApplication.NewComponent<IAgencyDefinedAsset>();
@@ -46,15 +36,6 @@ namespace AgencyDefined.Tests
             return asset;
         }
 
-        private static IAsset Node(string id)
-        {
-            IAsset node = (IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset");
-            node.SetDataValue("COMPTYPE", Manhole);
-            node.ID = id;
-            Assert.True(node.AddAsset().IsSuccess);
-            return node;
-        }
-
         [Fact]
         public void SavesReadsListsAndDeletesAnAssetOfEachClassThroughItsDetail()
         {
@@ -63,8 +44,8 @@ namespace AgencyDefined.Tests
             segment.ID = "CURB-1";
             Assert.True(segment.Add().IsSuccess);
             IAgencyDefinedAsset main = NewAsset(SewerMain);
-            main.UnitIDAsset = Node("MH-1");
-            main.UnitID2Asset = Node("MH-2");
+            main.UnitIDAsset = Node(Manhole, "MH-1");
+            main.UnitID2Asset = Node(Manhole, "MH-2");
 
             foreach (Tuple<IAgencyDefinedAsset, AssetTypeClass, Type, Type> c in new[] {
                 Tuple.Create(NewAsset(Hydrant), AssetTypeClass.Simple, typeof(ISimpleAgencyAsset), typeof(ISimpleAgencyAssetCollection)),

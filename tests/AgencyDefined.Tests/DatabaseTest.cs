@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Welririx.AssetManagement;
 using Welririx.Core;
 using Xunit;
 
@@ -15,6 +16,27 @@ namespace AgencyDefined.Tests
         protected DatabaseTest()
         {
             ServerApplication.ConnectionString = "Data Source=" + _file;
+        }
+
+        protected static IAssetType NewType(int key, AssetTypeClass @class = AssetTypeClass.Unknown, bool system = false)
+        {
+            IAssetType type = ServerApplication.NewComponent<IAssetType>();
+            type.AssetType = key;
+            type.Description = "Type " + key;
+            if (@class != AssetTypeClass.Unknown) type.Class = @class;
+            if (system) type.SetDataValue("SYSTEMTYPE", "Y");
+            Assert.True(type.Add().IsSuccess);
+            return type;
+        }
+
+        /// <summary>A common asset record of that type and unit id, such as the node a network asset runs from.</summary>
+        protected static IAsset Node(int assetType, string id)
+        {
+            IAsset node = (IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset");
+            node.SetDataValue("COMPTYPE", assetType);
+            node.ID = id;
+            Assert.True(node.AddAsset().IsSuccess);
+            return node;
         }
 
         public void Dispose()

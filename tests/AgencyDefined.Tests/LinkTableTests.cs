@@ -17,14 +17,6 @@ namespace AgencyDefined.Tests
             return component;
         }
 
-        private static IAssetType AssetType(int key)
-        {
-            IAssetType type = ServerApplication.NewComponent<IAssetType>();
-            type.AssetType = key;
-            Assert.True(type.Add().IsSuccess);
-            return type;
-        }
-
         private static IAssetTypeUnitType UnitLink(int assetType, string unitType)
         {
             IAssetTypeUnitType link = ServerApplication.NewComponent<IAssetTypeUnitType>();
@@ -46,7 +38,7 @@ namespace AgencyDefined.Tests
         [Fact]
         public void MaintainsEachLink()
         {
-            IAssetType hydrant = AssetType(5);
+            IAssetType hydrant = NewType(5);
             IComponentType pump = Code<IComponentType>("PUMP");
             Code<IUnitType>("FT");
             Code<IUnitType>("M");
@@ -103,7 +95,7 @@ namespace AgencyDefined.Tests
         [Fact]
         public void ReKeyingAUnitTypeLinkRollsBackWhenTheNewLinkFails()
         {
-            AssetType(5);
+            NewType(5);
             Code<IUnitType>("FT");
             Assert.True(UnitLink(5, "FT").Add().IsSuccess);
 

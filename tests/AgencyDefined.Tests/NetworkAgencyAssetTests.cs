@@ -11,15 +11,6 @@ namespace AgencyDefined.Tests
         private const int SewerMain = 20;
         private const int Manhole = 21;
 
-        private static IAsset Node(string id)
-        {
-            IAsset node = (IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset");
-            node.SetDataValue("COMPTYPE", Manhole);
-            node.ID = id;
-            Assert.True(node.AddAsset().IsSuccess);
-            return node;
-        }
-
         private static T Code<T>(string code, bool add = false) where T : class, IComponentCode
         {
             T component = ServerApplication.NewComponent<T>();
@@ -50,7 +41,7 @@ namespace AgencyDefined.Tests
         [Fact]
         public void AddsAMainBetweenTwoNodesReadsUpdatesAndListsIt()
         {
-            IAsset first = Node("MH-1"), second = Node("MH-2"), third = Node("MH-3");
+            IAsset first = Node(Manhole, "MH-1"), second = Node(Manhole, "MH-2"), third = Node(Manhole, "MH-3");
             Code<IMaterial>("PVC", true);
             Code<IMaterial>("CI", true);
             INetworkAgencyAsset main = NewMain(first, second);
@@ -74,7 +65,7 @@ namespace AgencyDefined.Tests
         [Fact]
         public void InitializeCopiesTheNodesAndLineNumberAndAddTakesTheIDsFromTheNodes()
         {
-            IAsset first = Node("MH-1"), second = Node("MH-2");
+            IAsset first = Node(Manhole, "MH-1"), second = Node(Manhole, "MH-2");
             INetworkAgencyAsset main = NewMain(first, second, "B");
             main.ID = "typed";
             Assert.True(main.Add().IsSuccess);
@@ -88,7 +79,7 @@ namespace AgencyDefined.Tests
         [Fact]
         public void AnEmptyLineNumberIsStoredAsABlankThatFindsAndKeepsTheRow()
         {
-            IAsset first = Node("MH-1"), second = Node("MH-2");
+            IAsset first = Node(Manhole, "MH-1"), second = Node(Manhole, "MH-2");
             INetworkAgencyAsset main = NewMain(first, second);
             Assert.True(main.Add().IsSuccess);
 
@@ -106,7 +97,7 @@ namespace AgencyDefined.Tests
         [Fact]
         public void AnUnknownServiceStatusRefusesTheSaveWithItsCodeUntilItIsCleared()
         {
-            INetworkAgencyAsset main = NewMain(Node("MH-1"), Node("MH-2"));
+            INetworkAgencyAsset main = NewMain(Node(Manhole, "MH-1"), Node(Manhole, "MH-2"));
             main.ServiceStatus = Code<IServiceStatus>("GONE");
             Result result = main.Add();
             Assert.False(result.IsSuccess);

@@ -7,24 +7,6 @@ namespace AgencyDefined.Tests
 {
     public class ServiceInspectionTests : DatabaseTest
     {
-        private static void NewType(int key, AssetTypeClass @class)
-        {
-            IAssetType type = ServerApplication.NewComponent<IAssetType>();
-            type.AssetType = key;
-            type.Description = @class.ToString();
-            type.Class = @class;
-            Assert.True(type.Add().IsSuccess);
-        }
-
-        private static IAsset Node(string id)
-        {
-            IAsset node = (IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset");
-            node.SetDataValue("COMPTYPE", 40);
-            node.ID = id;
-            Assert.True(node.AddAsset().IsSuccess);
-            return node;
-        }
-
         [Fact]
         public void ListsTheInspectionsRecordedForAnAssetOfEachClass()
         {
@@ -42,7 +24,7 @@ namespace AgencyDefined.Tests
             {
                 IAgencyDefinedAsset asset = ServerApplication.NewComponent<IAgencyDefinedAsset>();
                 asset.SetDataValue("COMPTYPE", assetType);
-                if (assetType == 20) { asset.UnitIDAsset = Node("MH-1"); asset.UnitID2Asset = Node("MH-2"); }
+                if (assetType == 20) { asset.UnitIDAsset = Node(40, "MH-1"); asset.UnitID2Asset = Node(40, "MH-2"); }
                 if (assetType == 30) asset.ID = "CURB-1";
                 Assert.True(asset.Add().IsSuccess);
                 IAgencyDefinedAsset other = ServerApplication.NewComponent<IAgencyDefinedAsset>();
