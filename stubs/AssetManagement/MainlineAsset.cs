@@ -5,10 +5,7 @@
 namespace Welririx.AssetManagement
 {
     using System;
-    using System.Globalization;
     using System.Runtime.Serialization;
-    using System.Xml;
-    using System.Xml.Schema;
     using System.Xml.Serialization;
     using Welririx.Core;
     using Welririx.Core.Business;
@@ -62,28 +59,6 @@ namespace Welririx.AssetManagement
 
         /// <summary>Lets go of the common record held for this asset.</summary>
         public void Dispose() { Asset = null; }
-
-        /// <summary>The XML form of the asset: its columns that hold a value, one element a column.</summary>
-        public XmlSchema GetSchema() { return null; }
-
-        public void WriteXml(XmlWriter writer)
-        {
-            foreach (SchemaColumn column in Schema.Columns)
-                if (!IsNull(column.Name))
-                    writer.WriteElementString(column.Name, Convert.ToString(Database.ToDb(GetDataValue(column.Name)), CultureInfo.InvariantCulture));
-        }
-
-        public void ReadXml(XmlReader reader)
-        {
-            reader.ReadStartElement();
-            while (reader.NodeType == XmlNodeType.Element)
-            {
-                Type type = UnderlyingDataStore.GetColumnType(reader.Name);
-                string name = reader.Name, text = reader.ReadElementContentAsString();
-                if (type != null) SetDataValue(name, Database.FromDb(text, type));
-            }
-            reader.ReadEndElement();
-        }
     }
 
     [Serializable]

@@ -9,6 +9,8 @@ namespace Welririx.Core.Business
     using System.Linq;
     using System.Reflection;
     using System.Runtime.Serialization;
+    using System.Xml;
+    using System.Xml.Schema;
     using Welririx.Core.Data;
 
     /// <summary>
@@ -437,6 +439,32 @@ namespace Welririx.Core.Business
                 parameters[p] = UnderlyingDataStore.GetValue(key);
             }
             return string.Join(" AND ", where);
+        }
+
+        #endregion
+
+        #region Xml
+
+        /// <summary>The XML form of a component (IXmlSerializable where a class declares it): each data-store column that holds a value, one element a column.</summary>
+        public XmlSchema GetSchema() { return null; }
+
+        public void WriteXml(XmlWriter writer)
+        {
+            foreach (SchemaColumn column in Schema.Columns)
+                if (UnderlyingDataStore.HasColumn(column.Name) && !IsNull(column.Name))
+                    writer.WriteElementString(column.Name, Convert.ToString(Database.ToDb(UnderlyingDataStore.GetValue(column.Name)), System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        public void ReadXml(XmlReader reader)
+        {
+            reader.ReadStartElement();
+            while (reader.NodeType == XmlNodeType.Element)
+            {
+                Type type = UnderlyingDataStore.GetColumnType(reader.Name);
+                string name = reader.Name, text = reader.ReadElementContentAsString();
+                if (type != null) SetDataValue(name, Database.FromDb(text, type));
+            }
+            reader.ReadEndElement();
         }
 
         #endregion

@@ -9,8 +9,6 @@ namespace Welririx.Core.Business
     using System.ComponentModel;
     using System.Data;
     using System.Runtime.Serialization;
-    using System.Xml;
-    using System.Xml.Schema;
     using System.Xml.Serialization;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
@@ -59,27 +57,6 @@ namespace Welririx.Core.Business
         public IList GetList() { return Items; }
         public void Dispose() { _items.Clear(); }
 
-        /// <summary>The XML form of a collection: its filter values, one element a column.</summary>
-        public XmlSchema GetSchema() { return null; }
-
-        public void WriteXml(XmlWriter writer)
-        {
-            foreach (KeyValuePair<string, object> f in Filter())
-                writer.WriteElementString(f.Key, Convert.ToString(Database.ToDb(f.Value), System.Globalization.CultureInfo.InvariantCulture));
-        }
-
-        public void ReadXml(XmlReader reader)
-        {
-            reader.ReadStartElement();
-            while (reader.NodeType == XmlNodeType.Element)
-            {
-                string name = reader.Name;
-                Type type = UnderlyingDataStore.GetColumnType(name);
-                string text = reader.ReadElementContentAsString();
-                if (type != null) SetDataValue(name, Database.FromDb(text, type));
-            }
-            reader.ReadEndElement();
-        }
 
         /// <summary>The filter: each column of the data store that a caller set to a value.</summary>
         protected virtual List<KeyValuePair<string, object>> Filter()

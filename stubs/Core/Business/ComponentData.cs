@@ -23,18 +23,12 @@ namespace Welririx.Core.Business
         void SetValue(string name, object value);
     }
 
+    /// <summary>The null and dirty flags of a data store's columns, kept by column name.</summary>
     [Serializable]
-    public abstract class ComponentData<T> : IComponentData where T : ComponentData<T>
+    public abstract class ComponentDataFlags
     {
         private readonly HashSet<string> _notNull = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         private readonly HashSet<string> _dirty = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-
-        protected ComponentData(int columnCount) { }
-
-        public abstract int GetColumnIndex(string name);
-        protected abstract void Copy(T from, T to);
-
-        public void CopyTo(T to) { Copy((T)this, to); }
 
         public bool IsNull(string name) { return !_notNull.Contains(name); }
         public bool IsDirty(string name) { return _dirty.Contains(name); }
@@ -42,6 +36,17 @@ namespace Welririx.Core.Business
         public void SetNotNull(string name) { _notNull.Add(name); }
         public void SetDirty(string name) { _dirty.Add(name); }
         public void ClearDirty() { _dirty.Clear(); }
+    }
+
+    [Serializable]
+    public abstract class ComponentData<T> : ComponentDataFlags, IComponentData where T : ComponentData<T>
+    {
+        protected ComponentData(int columnCount) { }
+
+        public abstract int GetColumnIndex(string name);
+        protected abstract void Copy(T from, T to);
+
+        public void CopyTo(T to) { Copy((T)this, to); }
 
         private FieldInfo Field(string name)
         {

@@ -83,12 +83,10 @@ namespace Welririx.Core.Business
 
         /// <summary>A data store kept by column name, typed from the SchemaTable.</summary>
         [Serializable]
-        private class RowData : IComponentData
+        private class RowData : ComponentDataFlags, IComponentData
         {
             private readonly Dictionary<string, Type> _types = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
             private readonly Dictionary<string, object> _values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-            private readonly HashSet<string> _notNull = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-            private readonly HashSet<string> _dirty = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             private readonly List<string> _order = new List<string>();
 
             public RowData(SchemaTable schema)
@@ -103,12 +101,6 @@ namespace Welririx.Core.Business
             }
 
             public int GetColumnIndex(string name) { return _order.FindIndex(n => string.Equals(n, name, StringComparison.OrdinalIgnoreCase)); }
-            public bool IsNull(string name) { return !_notNull.Contains(name); }
-            public bool IsDirty(string name) { return _dirty.Contains(name); }
-            public void SetNull(string name) { _notNull.Remove(name); }
-            public void SetNotNull(string name) { _notNull.Add(name); }
-            public void SetDirty(string name) { _dirty.Add(name); }
-            public void ClearDirty() { _dirty.Clear(); }
             public bool HasColumn(string name) { return _types.ContainsKey(name); }
             public bool ColumnExists(string name) { return HasColumn(name); }
             public Type GetColumnType(string name) { Type type; return _types.TryGetValue(name, out type) ? type : null; }
