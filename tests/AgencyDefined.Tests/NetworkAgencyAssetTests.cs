@@ -76,6 +76,38 @@ namespace AgencyDefined.Tests
                     read.GetDataValue("MAINKEY2"), read.GetDataValue("PARLINENO"), read.ID, read.ID2 });
         }
 
+        private static object[] Links(int assetKey)
+        {
+            INetworkAgencyAsset main = Load(assetKey);
+            return new object[] { main.ID, main.ID2, main.GetDataValue("MAINKEY1"), main.GetDataValue("MAINKEY2"),
+                main.Asset.GetDataValue("UNITIDKEY"), main.Asset.GetDataValue("UNITID2KEY"), main.Asset.ID, main.Asset.ID2 };
+        }
+
+        [Fact]
+        public void AMainReadBackAndUpdatedKeepsItsNodes()
+        {
+            IAsset first = Node(Manhole, "MH-1"), second = Node(Manhole, "MH-2");
+            INetworkAgencyAsset main = NewMain(first, second);
+            Assert.True(main.Add().IsSuccess);
+            INetworkAgencyAsset read = Load(main.AssetKey);
+            read.Diameter = 10;
+            Assert.True(read.Update().IsSuccess);
+            Assert.Equal(new object[] { "MH-1", "MH-2", first.AssetKey, second.AssetKey, first.AssetKey, second.AssetKey, "MH-1", "MH-2" }, Links(main.AssetKey));
+        }
+
+        [Fact]
+        public void AMainMovedToAnotherNodeMovesBothItsRows()
+        {
+            IAsset first = Node(Manhole, "MH-1"), second = Node(Manhole, "MH-2"), third = Node(Manhole, "MH-3");
+            INetworkAgencyAsset main = NewMain(first, second);
+            Assert.True(main.Add().IsSuccess);
+            INetworkAgencyAsset read = Load(main.AssetKey);
+            read.UnitID2Asset = third;
+            read.Initialize();
+            Assert.True(read.Update().IsSuccess);
+            Assert.Equal(new object[] { "MH-1", "MH-3", first.AssetKey, third.AssetKey, first.AssetKey, third.AssetKey, "MH-1", "MH-3" }, Links(main.AssetKey));
+        }
+
         [Fact]
         public void AnEmptyLineNumberIsStoredAsABlankThatFindsAndKeepsTheRow()
         {

@@ -75,6 +75,20 @@ namespace AgencyDefined.Tests
         }
 
         [Fact]
+        public void AnAssetReadBackAndUpdatedKeepsItsStreetSegment()
+        {
+            Assert.True(NewSegment("MAIN-100").Add().IsSuccess);
+            IAsset street = Node(Curb, "ST-1");
+            ISegmentAgencyAsset asset = NewAsset("MAIN-100");
+            asset.Asset.StreetSegment = street;
+            Assert.True(asset.Add().IsSuccess);
+            ISegmentAgencyAsset read = Load(asset.AssetKey);
+            Assert.Equal(street.AssetKey, read.Asset.StreetSegment.AssetKey);
+            Assert.True(read.Update().IsSuccess);
+            Assert.Equal(street.AssetKey, Load(asset.AssetKey).Asset.GetDataValue("STREETSEGMENT"));
+        }
+
+        [Fact]
         public void AnAssetWhoseIdHasNoSegmentIsRefusedWithInvalidSegmentAndNothingIsSaved()
         {
             Assert.True(NewSegment("MAIN-100").Add().IsSuccess);

@@ -71,6 +71,7 @@ namespace Welririx.Core.Business
         private readonly List<DBRef> _idColumns = new List<DBRef>();
         private readonly List<DBParentLinkage> _parentLinkages = new List<DBParentLinkage>();
         private readonly Dictionary<string, IComponent> _children = new Dictionary<string, IComponent>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, object> _linkKeys = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         private Component _parent;
         private bool _isLoaded;
         private bool _autoLoadTried;
@@ -531,16 +532,25 @@ namespace Welririx.Core.Business
         /// <summary>
         /// The component this one points at through <paramref name="column"/> (the other's key), kept as
         /// the child <paramref name="name"/>: a new child takes the column's key; later the child's key,
-        /// which a caller may have changed, is written back to the column.
+        /// which a caller may have changed, is written back to the column. A child whose key is still the
+        /// one it was linked by, while the column has changed since (a row was read), gives way to a new
+        /// child of the column's key.
         /// </summary>
         protected T Link<T>(string moniker, string name, string column) where T : class
         {
             IComponent child = null;
             Result created = GetChild(moniker, name, ref child, true);
             string key = ((Component)child).Schema.PrimaryKeyColl[0];
-            object own = GetDataValue(column);
+            object own = GetDataValue(column), linked;
+            if (created[0].Code != Result.ChildCreatedCode && _linkKeys.TryGetValue(name, out linked)
+                && Equals(child.GetDataValue(key), linked) && !Equals(own, linked))
+            {
+                _children.Remove(name);
+                created = GetChild(moniker, name, ref child, true);
+            }
             if (created[0].Code == Result.ChildCreatedCode) child.SetDataValue(key, own);
             else if (!Equals(child.GetDataValue(key), own)) SetDataValue(column, child.GetDataValue(key));
+            _linkKeys[name] = child.GetDataValue(key);
             return (T)child;
         }
 
