@@ -129,5 +129,19 @@ namespace AgencyDefined.Tests
             IInspectionTypeCollection types = ServerApplication.NewComponent<IInspectionTypeCollection>();
             Assert.True(types.Load().IsNoDataFound);
         }
+
+        [Fact]
+        public void ASecondInspectionTypeOfTheSameNameAndAssetTypeIsRefused()
+        {
+            AddAssetTypes(41, 42);
+            Assert.True(NewType(41, "CCTV", DateTime.MinValue).Add().IsSuccess);
+            Assert.Contains(NewType(41, "CCTV", DateTime.MinValue).Add(), m => m.Code == 2031);
+            Assert.True(NewType(42, "CCTV", DateTime.MinValue).Add().IsSuccess);
+            IInspectionTypeCollection types = ServerApplication.NewComponent<IInspectionTypeCollection>();
+            types.AssetType = 41;
+            Hashtable table;
+            Assert.True(types.GetServiceInspTypes(true, out table).IsSuccess);
+            Assert.Single(table.Values);
+        }
     }
 }

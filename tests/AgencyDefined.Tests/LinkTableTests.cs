@@ -93,6 +93,26 @@ namespace AgencyDefined.Tests
         }
 
         [Fact]
+        public void ALinkNamedThroughItsLinkedRecordsIsReadAndDeleted()
+        {
+            NewType(42);
+            Code<IComponentType>("GRATE");
+            Func<IAssetTypeComponentType> named = () =>
+            {
+                IAssetTypeComponentType link = ServerApplication.NewComponent<IAssetTypeComponentType>();
+                link.AssetType.AssetType = 42;
+                link.ComponentType.Code = "GRATE";
+                return link;
+            };
+            IAssetTypeComponentType added = named();
+            added.ExpireDate = new DateTime(2030, 1, 1);
+            Assert.True(added.Add().IsSuccess);
+            Assert.Equal(new DateTime(2030, 1, 1), named().ExpireDate);
+            Assert.True(named().Delete().IsSuccess);
+            Assert.True(named().Load().IsNoDataFound);
+        }
+
+        [Fact]
         public void ReKeyingAUnitTypeLinkRollsBackWhenTheNewLinkFails()
         {
             NewType(5);

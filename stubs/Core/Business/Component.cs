@@ -76,6 +76,7 @@ namespace Welririx.Core.Business
         private bool _isLoaded;
         private bool _autoLoadTried;
         private bool _loading;
+        private bool _syncing;
         private Dictionary<string, object> _storedRow;
 
         protected Component() { }
@@ -190,7 +191,9 @@ namespace Welririx.Core.Business
 
         protected bool CanAutoLoad(string name)
         {
-            return !_isLoaded && !_autoLoadTried && !_loading && ComponentStatus == ComponentProcessStatus.None && KeysSet;
+            if (_isLoaded || _autoLoadTried || _loading || ComponentStatus != ComponentProcessStatus.None) return false;
+            SyncChildren();
+            return KeysSet;
         }
 
         #endregion
@@ -286,14 +289,21 @@ namespace Welririx.Core.Business
             return new Result(ErrorRequired, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", string.Join(", ", KeyNames), Schema.CommonID));
         }
 
-        /// <summary>Reads each child property once, so that a key set on a child reaches this component's column (before a load or a write).</summary>
+        /// <summary>Reads each child property once, so that a key set on a child reaches this component's column (before a load or a write;
+        /// the getters that it reads call it again through CanAutoLoad, and are not read twice).</summary>
         private void SyncChildren()
         {
-            foreach (string name in _children.Keys.ToList())
+            if (_syncing) return;
+            _syncing = true;
+            try
             {
-                PropertyInfo property = GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
-                if (property != null && property.GetIndexParameters().Length == 0) property.GetValue(this);
+                foreach (string name in _children.Keys.ToList())
+                {
+                    PropertyInfo property = GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
+                    if (property != null && property.GetIndexParameters().Length == 0) property.GetValue(this);
+                }
             }
+            finally { _syncing = false; }
         }
 
         protected Result Validate()
@@ -347,6 +357,7 @@ namespace Welririx.Core.Business
 
         protected virtual Result DeleteInternal()
         {
+            SyncChildren();
             ComponentStatus = ComponentProcessStatus.Delete;
             try
             {
@@ -538,10 +549,10 @@ namespace Welririx.Core.Business
         /// </summary>
         protected T Link<T>(string moniker, string name, string column) where T : class
         {
+            object own = GetDataValue(column), linked;
             IComponent child = null;
             Result created = GetChild(moniker, name, ref child, true);
             string key = ((Component)child).Schema.PrimaryKeyColl[0];
-            object own = GetDataValue(column), linked;
             if (created[0].Code != Result.ChildCreatedCode && _linkKeys.TryGetValue(name, out linked)
                 && Equals(child.GetDataValue(key), linked) && !Equals(own, linked))
             {

@@ -1,6 +1,6 @@
 // Stand-in for the product's platform: the database behind every component, a SQLite database
 // reached through Microsoft.Data.Sqlite. Tables are created from the components' SchemaTables the
-// first time they are used; all values travel as parameters.
+// first time they are used, with their primary and unique keys; all values travel as parameters.
 namespace Welririx.Core.Data
 {
     using System;
@@ -55,6 +55,8 @@ namespace Welririx.Core.Data
             }
             if (table.PrimaryKeyColl.Count > 0)
                 columns.Add("PRIMARY KEY (" + string.Join(", ", table.PrimaryKeyColl.Select(Quote)) + ")");
+            List<string> unique = table.Columns.Where(c => table.UniqueConstraintColl.Contains(c.CommonID)).Select(c => Quote(c.Name)).ToList();
+            if (unique.Count > 0) columns.Add("UNIQUE (" + string.Join(", ", unique) + ")");
             Execute("CREATE TABLE IF NOT EXISTS " + Quote(table.Name) + " (" + string.Join(", ", columns) + ")", null);
             _tables.Add(table.Name);
         }
