@@ -1,9 +1,13 @@
 // Stand-in for the product's platform: the bases of the asset collections. An asset class's collection
 // loads the rows of its class's detail table like any other collection; the base itself lists the
-// common records of assets (table COMP), one Asset an item.
+// common records of assets (table COMP), one Asset an item. A filter value set on a column that the
+// collection's table does not have (one of an asset class's record, such as COND) keeps the assets whose
+// record of their class (joined on COMPKEY) holds it.
 namespace Welririx.AssetManagement
 {
     using System;
+    using System.Collections.Generic;
+    using System.Linq;
     using System.Runtime.Serialization;
     using Welririx.Core;
     using Welririx.Core.Business;
@@ -17,6 +21,7 @@ namespace Welririx.AssetManagement
     public abstract class AssetCollection : ComponentCollection, IBaseAssetCollection
     {
         private Asset _filter;
+        private readonly Dictionary<string, object> _classFilter = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 
         protected AssetCollection() { }
 
@@ -33,6 +38,43 @@ namespace Welririx.AssetManagement
         {
             oTable = Common.Schema;
             return Result.Success;
+        }
+
+        public override object GetDataValue(string name)
+        {
+            object value;
+            return _classFilter.TryGetValue(name, out value) ? value : base.GetDataValue(name);
+        }
+
+        public override Result SetDataValue(string name, object value)
+        {
+            if (Schema.Columns.Contains(name)) return base.SetDataValue(name, value);
+            _classFilter[name] = value;
+            return Result.Success;
+        }
+
+        public override Result Load()
+        {
+            List<KeyValuePair<string, object>> set = _classFilter.Where(f => !IsEmptyValue(f.Value)).ToList();
+            if (set.Count == 0) return base.Load();
+            Dictionary<string, object> parameters = new Dictionary<string, object>();
+            Func<KeyValuePair<string, object>, string> equals = f =>
+            {
+                string p = "@p" + parameters.Count;
+                parameters[p] = f.Value;
+                return Database.Quote(f.Key) + " = " + p;
+            };
+            List<string> where = Filter().Select(equals).ToList(), selects = new List<string>();
+            string classWhere = string.Join(" AND ", set.Select(equals));
+            foreach (Type type in ServerApplication.ComponentTypes().Where(t => typeof(BaseAsset).IsAssignableFrom(t)))
+            {
+                SchemaTable table = ((Component)Activator.CreateInstance(type)).Schema;
+                if (!set.All(f => table.Columns.Contains(f.Key))) continue;
+                Database.EnsureTable(table);
+                selects.Add("SELECT \"COMPKEY\" FROM " + Database.Quote(table.Name) + " WHERE " + classWhere);
+            }
+            where.Add("\"COMPKEY\" IN (" + (selects.Count > 0 ? string.Join(" UNION ", selects) : "SELECT NULL") + ")");
+            return LoadRows("SELECT * FROM " + Database.Quote(Schema.Name) + " WHERE " + string.Join(" AND ", where), parameters);
         }
     }
 

@@ -62,6 +62,13 @@ namespace Welririx.Core
             }
         }
 
+        /// <summary>The component classes of the platform's (Welririx) assemblies.</summary>
+        internal static IEnumerable<Type> ComponentTypes()
+        {
+            return Assemblies().Where(a => a.GetName().Name.StartsWith("Welririx")).SelectMany(a => a.GetTypes())
+                .Where(t => !t.IsAbstract && typeof(IComponent).IsAssignableFrom(t));
+        }
+
         private static IEnumerable<Assembly> Assemblies()
         {
             HashSet<string> seen = new HashSet<string>();

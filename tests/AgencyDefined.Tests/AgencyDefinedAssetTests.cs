@@ -101,6 +101,34 @@ namespace AgencyDefined.Tests
         }
 
         [Fact]
+        public void TheCollectionListsTheAssetsWhoseDetailHoldsItsFilterValues()
+        {
+            foreach (string code in new[] { "PR", "GD" })
+            {
+                ICondition condition = ServerApplication.NewComponent<ICondition>();
+                condition.Code = code;
+                Assert.True(condition.Add().IsSuccess);
+            }
+            ISegment segment = ServerApplication.NewComponent<ISegment>();
+            segment.AssetType = _curb;
+            segment.ID = "CURB-1";
+            Assert.True(segment.Add().IsSuccess);
+            IAgencyDefinedAsset poor = NewAsset(Hydrant), good = NewAsset(Hydrant), curb = NewAsset(Curb, "CURB-1");
+            poor.SetDataValue("COND", "PR");
+            good.SetDataValue("COND", "GD");
+            foreach (IAgencyDefinedAsset asset in new[] { poor, good, curb }) Assert.True(asset.Add().IsSuccess);
+
+            AgencyDefinedAssetCollection byCondition = (AgencyDefinedAssetCollection)ServerApplication.NewComponent<IAgencyDefinedAssetCollection>();
+            byCondition.Condition = "PR";
+            Assert.True(byCondition.Load().IsSuccess);
+            Assert.Equal(new object[] { "PR", poor.AssetKey }, new object[] { byCondition.Condition, ((IAsset)Assert.Single(byCondition)).AssetKey });
+            AgencyDefinedAssetCollection bySegment = (AgencyDefinedAssetCollection)ServerApplication.NewComponent<IAgencyDefinedAssetCollection>();
+            bySegment.Segment = segment.SegmentKey;
+            Assert.True(bySegment.Load().IsSuccess);
+            Assert.Equal(new object[] { segment.SegmentKey, curb.AssetKey }, new object[] { bySegment.Segment, ((IAsset)Assert.Single(bySegment)).AssetKey });
+        }
+
+        [Fact]
         public void AUnitIdSetOnTheAssetAfterItsDetailWasBuiltIsSavedInTheDetailAndTheCommonRecord()
         {
             IAgencyDefinedAsset asset = NewAsset(Hydrant);

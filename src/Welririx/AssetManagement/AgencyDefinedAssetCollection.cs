@@ -94,12 +94,12 @@ namespace Welririx.AssetManagement
         }
 
         /// <summary>
-        /// Same cast rule as Manufacturer: SEGKEY must hold an int before it is read.
+        /// Same cast rule as Manufacturer: SEGDFNKEY must hold an int before it is read.
         /// </summary>
         public int Segment
         {
-            get { return (int)this.GetDataValue("SEGKEY"); }
-            set { this.SetDataValue("SEGKEY", value); }
+            get { return (int)this.GetDataValue("SEGDFNKEY"); }
+            set { this.SetDataValue("SEGDFNKEY", value); }
         }
 
         public String ServiceStatus
