@@ -250,12 +250,9 @@ namespace Welririx.AssetManagement.AgencyDefined
             get { return -8.988465674311579e+307; }
         }
 
-        /// <summary>
-        /// Unlike the other coordinates, this value is positive.
-        /// </summary>
         public double GPSFromDistance
         {
-            get { return 8.988465674311579e+307; }
+            get { return -8.988465674311579e+307; }
         }
 
         public double GPSToDistance

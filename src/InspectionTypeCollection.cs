@@ -103,9 +103,9 @@ namespace Welririx.AssetManagement.AgencyDefined
             if (ExcludeExpired)
             {
                 DBOperativeCollection odbocs = new DBOperativeCollection();
-                // A type counts as current when its expiry date is after today or is null; the two
+                // A type counts as current when its expiry date is today or later, or is null; the two
                 // tests are joined by Or, and the group is joined to the other filters by And.
-                odbocs.Add(new IDOperativeByCommonID("AssetManagement.AgencyDefined", "InspectionType.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
+                odbocs.Add(new IDOperativeByCommonID("AssetManagement.AgencyDefined", "InspectionType.ExpireDate", ComparisonOperator.GreaterThanOrEqual, ServerApplication.GetDateToday()));
                 odbocs.Add(new IDOperativeByCommonID("AssetManagement.AgencyDefined", "InspectionType.ExpireDate", ComparisonOperator.Is, true));
                 dboc.Add(new IDOpNestCollection(odbocs, Concatinator.Or, Concatinator.And));
             }

@@ -95,9 +95,10 @@ namespace AgencyDefined.Tests
         {
             AddAssetTypes(5, 6);
             IInspectionType open = NewType(5, "OPEN", DateTime.MinValue);
-            IInspectionType current = NewType(5, "CURRENT", DateTime.Today.AddDays(10));
+            IInspectionType current = NewType(5, "CURRENT", DateTime.Today.AddDays(10)), lastDay = NewType(5, "LASTDAY", DateTime.Today);
             Assert.True(open.Add().IsSuccess);
             Assert.True(current.Add().IsSuccess);
+            Assert.True(lastDay.Add().IsSuccess);
             Assert.True(NewType(5, "EXPIRED", DateTime.Today.AddDays(-1)).Add().IsSuccess);
             Assert.True(NewType(6, "OTHER", DateTime.MinValue).Add().IsSuccess);
 
@@ -105,11 +106,12 @@ namespace AgencyDefined.Tests
             types.AssetType = 5;
             Hashtable table;
             Assert.True(types.GetServiceInspTypes(true, out table).IsSuccess);
-            Assert.Equal(2, table.Count);
+            Assert.Equal(3, table.Count);
             Assert.Equal("OPEN", table[open.InspectionTypeKey]);
             Assert.Equal("CURRENT", table[current.InspectionTypeKey]);
+            Assert.Equal("LASTDAY", table[lastDay.InspectionTypeKey]);
             Assert.True(types.GetServiceInspTypes(false, out table).IsSuccess);
-            Assert.Equal(3, table.Count);
+            Assert.Equal(4, table.Count);
 
             IInspectionTypeCollection none = ServerApplication.NewComponent<IInspectionTypeCollection>();
             none.AssetType = 7;

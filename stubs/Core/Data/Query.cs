@@ -19,7 +19,7 @@ namespace Welririx.Core.Data
         public DataProvider(string connectionString) { ConnectionString = connectionString; }
     }
 
-    public enum ComparisonOperator { Equal, GreaterThan, Is }
+    public enum ComparisonOperator { Equal, GreaterThan, GreaterThanOrEqual, Is }
 
     public enum Concatinator { And, Or }
 
@@ -70,7 +70,7 @@ namespace Welririx.Core.Data
             if (Operator == ComparisonOperator.Is) return column + (Equals(Value, true) ? " IS NULL" : " IS NOT NULL");
             string p = "@p" + parameters.Count;
             parameters[p] = Value;
-            return column + (Operator == ComparisonOperator.GreaterThan ? " > " : " = ") + p;
+            return column + (Operator == ComparisonOperator.GreaterThan ? " > " : Operator == ComparisonOperator.GreaterThanOrEqual ? " >= " : " = ") + p;
         }
     }
 
