@@ -15,10 +15,10 @@ namespace Welririx.AssetManagement
         NegativeUsage = 2
     }
 
-    /// <summary>An asset's readings and the readings its last check picked out.</summary>
+    /// <summary>An asset's readings (none until they are read) and the readings its last check picked out.</summary>
     public class AssetAvgMonthlyUsageAttributes
     {
-        public IComponentCollection Readings { get; set; }
+        public IComponentCollection Readings { get; set; } = new UsageReadingCollection();
         public IUsageReading MinRead { get; set; }
         public IUsageReading MaxRead { get; set; }
         public IUsageReading EarliestRead { get; set; }

@@ -1,11 +1,13 @@
 // Stand-in for the product's platform: the host's application object. It creates components by
-// interface or by moniker from the loaded assemblies (a new asset record is set up through its
-// Initialize), holds the database setting (a SQLite connection string), runs the event handlers
-// the host registers by handler key and reads the clock.
+// interface or by moniker from the loaded assemblies and the platform's (Welririx) assemblies in the
+// application's folder (a new asset record is set up through its Initialize), holds the database
+// setting (a SQLite connection string), runs the event handlers the host registers by handler key
+// and reads the clock.
 namespace Welririx.Core
 {
     using System;
     using System.Collections.Generic;
+    using System.IO;
     using System.Linq;
     using System.Reflection;
     using Welririx.Core.Business;
@@ -73,6 +75,10 @@ namespace Welririx.Core
         {
             HashSet<string> seen = new HashSet<string>();
             Queue<Assembly> queue = new Queue<Assembly>(AppDomain.CurrentDomain.GetAssemblies());
+            foreach (string file in Directory.GetFiles(AppContext.BaseDirectory, "Welririx*.dll"))
+            {
+                try { queue.Enqueue(Assembly.Load(AssemblyName.GetAssemblyName(file))); } catch (Exception) { }
+            }
             while (queue.Count > 0)
             {
                 Assembly assembly = queue.Dequeue();

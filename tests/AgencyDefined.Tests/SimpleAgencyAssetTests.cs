@@ -230,5 +230,12 @@ namespace AgencyDefined.Tests
             Assert.Equal(AvgMonthlyUsageExceptions.NotEnoughReadings, usage.CheckForAvgMonthlyUsageException());
             Assert.Null(usage.AvgMonthlyUsageAttributes.MinRead);
         }
+
+        [Fact]
+        public void ANewAssetHasNotEnoughReadingsBeforeAnyIsRead()
+        {
+            IAvgMonthlyUsageAsset usage = (IAvgMonthlyUsageAsset)ServerApplication.NewComponent<ISimpleAgencyAsset>();
+            Assert.Equal(AvgMonthlyUsageExceptions.NotEnoughReadings, usage.CheckForAvgMonthlyUsageException());
+        }
     }
 }
