@@ -53,28 +53,26 @@ namespace Welririx.AssetManagement
             return Result.Success;
         }
 
-        public override Result Load()
+        /// <summary>Keeps the assets whose record of their class holds every value set on a column of such a record.</summary>
+        protected override void AddConditions(List<string> where, Dictionary<string, object> parameters)
         {
             List<KeyValuePair<string, object>> set = _classFilter.Where(f => !IsEmptyValue(f.Value)).ToList();
-            if (set.Count == 0) return base.Load();
-            Dictionary<string, object> parameters = new Dictionary<string, object>();
-            Func<KeyValuePair<string, object>, string> equals = f =>
+            if (set.Count == 0) return;
+            List<string> conditions = new List<string>(), selects = new List<string>();
+            foreach (KeyValuePair<string, object> f in set)
             {
                 string p = "@p" + parameters.Count;
+                conditions.Add(Database.Quote(f.Key) + " = " + p);
                 parameters[p] = f.Value;
-                return Database.Quote(f.Key) + " = " + p;
-            };
-            List<string> where = Filter().Select(equals).ToList(), selects = new List<string>();
-            string classWhere = string.Join(" AND ", set.Select(equals));
+            }
             foreach (Type type in ServerApplication.ComponentTypes().Where(t => typeof(BaseAsset).IsAssignableFrom(t)))
             {
                 SchemaTable table = ((Component)Activator.CreateInstance(type)).Schema;
                 if (!set.All(f => table.Columns.Contains(f.Key))) continue;
                 Database.EnsureTable(table);
-                selects.Add("SELECT \"COMPKEY\" FROM " + Database.Quote(table.Name) + " WHERE " + classWhere);
+                selects.Add("SELECT \"COMPKEY\" FROM " + Database.Quote(table.Name) + " WHERE " + string.Join(" AND ", conditions));
             }
             where.Add("\"COMPKEY\" IN (" + (selects.Count > 0 ? string.Join(" UNION ", selects) : "SELECT NULL") + ")");
-            return LoadRows("SELECT * FROM " + Database.Quote(Schema.Name) + " WHERE " + string.Join(" AND ", where), parameters);
         }
     }
 

@@ -39,6 +39,24 @@ namespace AgencyDefined.Tests
             return node;
         }
 
+        /// <summary>A code-table entry of that code, added when <paramref name="add"/> is set.</summary>
+        protected static T Code<T>(string code, bool add = false) where T : class, Welririx.Core.Business.IComponentCode
+        {
+            T component = ServerApplication.NewComponent<T>();
+            component.Code = code;
+            if (add) Assert.True(component.Add().IsSuccess);
+            return component;
+        }
+
+        /// <summary>An asset record of that class read by its key.</summary>
+        protected static T LoadAsset<T>(int assetKey) where T : class, IBaseAsset
+        {
+            T asset = ServerApplication.NewComponent<T>();
+            asset.AssetKey = assetKey;
+            Assert.True(asset.LoadByKey().IsSuccess);
+            return asset;
+        }
+
         public void Dispose()
         {
             Welririx.Core.Data.Database.Close();

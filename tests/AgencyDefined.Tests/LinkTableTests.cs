@@ -9,14 +9,6 @@ namespace AgencyDefined.Tests
 {
     public class LinkTableTests : DatabaseTest
     {
-        private static T Code<T>(string code) where T : class, IComponentCode
-        {
-            T component = ServerApplication.NewComponent<T>();
-            component.Code = code;
-            Assert.True(component.Add().IsSuccess);
-            return component;
-        }
-
         private static IAssetTypeUnitType UnitLink(int assetType, string unitType)
         {
             IAssetTypeUnitType link = ServerApplication.NewComponent<IAssetTypeUnitType>();
@@ -39,10 +31,10 @@ namespace AgencyDefined.Tests
         public void MaintainsEachLink()
         {
             IAssetType hydrant = NewType(5);
-            IComponentType pump = Code<IComponentType>("PUMP");
-            Code<IUnitType>("FT");
-            Code<IUnitType>("M");
-            IUnitOfMeasure each = Code<IUnitOfMeasure>("EA");
+            IComponentType pump = Code<IComponentType>("PUMP", true);
+            Code<IUnitType>("FT", true);
+            Code<IUnitType>("M", true);
+            IUnitOfMeasure each = Code<IUnitOfMeasure>("EA", true);
             IAsset asset = ServerApplication.NewComponent<IAsset>();
             Assert.True(asset.Add().IsSuccess);
 
@@ -96,7 +88,7 @@ namespace AgencyDefined.Tests
         public void ALinkNamedThroughItsLinkedRecordsIsReadAndDeleted()
         {
             NewType(42);
-            Code<IComponentType>("GRATE");
+            Code<IComponentType>("GRATE", true);
             Func<IAssetTypeComponentType> named = () =>
             {
                 IAssetTypeComponentType link = ServerApplication.NewComponent<IAssetTypeComponentType>();
@@ -116,7 +108,7 @@ namespace AgencyDefined.Tests
         public void ReKeyingAUnitTypeLinkRollsBackWhenTheNewLinkFails()
         {
             NewType(5);
-            Code<IUnitType>("FT");
+            Code<IUnitType>("FT", true);
             Assert.True(UnitLink(5, "FT").Add().IsSuccess);
 
             IAssetTypeUnitType moved = UnitLink(5, "FT");

@@ -11,14 +11,6 @@ namespace AgencyDefined.Tests
         private const int SewerMain = 20;
         private const int Manhole = 21;
 
-        private static T Code<T>(string code, bool add = false) where T : class, IComponentCode
-        {
-            T component = ServerApplication.NewComponent<T>();
-            component.Code = code;
-            if (add) Assert.True(component.Add().IsSuccess);
-            return component;
-        }
-
         private static INetworkAgencyAsset NewMain(IAsset from, IAsset to, string lineNumber = null)
         {
             INetworkAgencyAsset main = ServerApplication.NewComponent<INetworkAgencyAsset>();
@@ -30,13 +22,7 @@ namespace AgencyDefined.Tests
             return main;
         }
 
-        private static INetworkAgencyAsset Load(int assetKey)
-        {
-            INetworkAgencyAsset main = ServerApplication.NewComponent<INetworkAgencyAsset>();
-            main.AssetKey = assetKey;
-            Assert.True(main.LoadByKey().IsSuccess);
-            return main;
-        }
+        private static INetworkAgencyAsset Load(int assetKey) { return LoadAsset<INetworkAgencyAsset>(assetKey); }
 
         [Fact]
         public void AddsAMainBetweenTwoNodesReadsUpdatesAndListsIt()

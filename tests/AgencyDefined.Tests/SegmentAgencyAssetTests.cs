@@ -35,13 +35,7 @@ namespace AgencyDefined.Tests
             return asset;
         }
 
-        private static ISegmentAgencyAsset Load(int assetKey)
-        {
-            ISegmentAgencyAsset asset = ServerApplication.NewComponent<ISegmentAgencyAsset>();
-            asset.AssetKey = assetKey;
-            Assert.True(asset.LoadByKey().IsSuccess);
-            return asset;
-        }
+        private static ISegmentAgencyAsset Load(int assetKey) { return LoadAsset<ISegmentAgencyAsset>(assetKey); }
 
         /// <summary>No segment asset row and no common asset record (the first key handed out is 2).</summary>
         private static void AssertNothingSaved()

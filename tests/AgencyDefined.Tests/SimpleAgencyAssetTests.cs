@@ -19,14 +19,6 @@ namespace AgencyDefined.Tests
             type.Add();
         }
 
-        private static T Code<T>(string code, bool add = false) where T : class, IComponentCode
-        {
-            T component = ServerApplication.NewComponent<T>();
-            component.Code = code;
-            if (add) Assert.True(component.Add().IsSuccess);
-            return component;
-        }
-
         private static ISimpleAgencyAsset NewAsset(bool add = true)
         {
             ISimpleAgencyAsset asset = ServerApplication.NewComponent<ISimpleAgencyAsset>();
@@ -35,13 +27,7 @@ namespace AgencyDefined.Tests
             return asset;
         }
 
-        private static ISimpleAgencyAsset Load(int assetKey)
-        {
-            ISimpleAgencyAsset asset = ServerApplication.NewComponent<ISimpleAgencyAsset>();
-            asset.AssetKey = assetKey;
-            Assert.True(asset.LoadByKey().IsSuccess);
-            return asset;
-        }
+        private static ISimpleAgencyAsset Load(int assetKey) { return LoadAsset<ISimpleAgencyAsset>(assetKey); }
 
         private static ILocationHistory OpenStay(int assetKey)
         {

@@ -80,8 +80,12 @@ namespace Welririx.Core.Business
                 where.Add(Database.Quote(f.Key) + " = " + p);
                 parameters[p] = f.Value;
             }
+            AddConditions(where, parameters);
             return LoadRows("SELECT * FROM " + Database.Quote(table.Name) + (where.Count > 0 ? " WHERE " + string.Join(" AND ", where) : ""), parameters);
         }
+
+        /// <summary>Conditions of a collection's own beside its filter, with their parameters.</summary>
+        protected virtual void AddConditions(List<string> where, Dictionary<string, object> parameters) { }
 
         /// <summary>Runs one SELECT on the child table and makes an item of each row.</summary>
         protected Result LoadRows(string sql, IDictionary<string, object> parameters)
