@@ -217,7 +217,7 @@ namespace Welririx.AssetManagement.AgencyDefined
 			_inspectionDetailBaseData.DISPLAYORDER = NullDefault.IntDefault;
 			_inspectionDetailBaseData.EFFECTIVEDATE = NullDefault.DateTimeDefault;
 			_inspectionDetailBaseData.EXPIREDATE = NullDefault.DateTimeDefault;
-			_inspectionDetailBaseData.INSPDETAILKEY = 1;
+			_inspectionDetailBaseData.INSPDETAILKEY = NullDefault.IntDefault;
 			_inspectionDetailBaseData.MODBY = NullDefault.StringDefault;
 			_inspectionDetailBaseData.MODDTTM = NullDefault.DateTimeDefault;
 			_inspectionDetailBaseData.TITLE = NullDefault.StringDefault;
