@@ -666,7 +666,7 @@ namespace Welririx.AssetManagement.AgencyDefined
          {
             oCurrentErrors = AssetType.CheckRequiredIDs();
          }
-         if ( AssetType.IsNullRec || IsNull("ASSETTYPE") || !oCurrentErrors.IsSuccess)
+         if ( AssetType == null || AssetType.IsNullRec || IsNull("ASSETTYPE") || !oCurrentErrors.IsSuccess)
          {
             oErrors = oErrors.Add(oCurrentErrors);
             oErrors = oErrors.Add(new Result(LoadLocalString("Component_ErrorRequired", new string[2] {"AssetType","InspectionType"}), 1093000L));
