@@ -404,7 +404,7 @@ namespace Welririx.AssetManagement.AgencyDefined
 				oResult_AssetType = ((IComponent)this.AssetType).CheckRequiredIDs();
 			}
 
-			if (((IComponent)this.AssetType).IsNullRec || IsNull("ASSETTYPE") || !oResult_AssetType.IsSuccess)
+			if (this.AssetType == null || ((IComponent)this.AssetType).IsNullRec || IsNull("ASSETTYPE") || !oResult_AssetType.IsSuccess)
 			{
 				oResult = oResult.Add(oResult_AssetType);
 				oResult = oResult.Add(new Result(1104000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "AssetType", "Segment")));
