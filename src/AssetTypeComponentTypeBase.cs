@@ -587,7 +587,7 @@ namespace Welririx.AssetManagement.AgencyDefined
 			{
 				cresult = ((IComponent)this.AssetType).CheckRequiredIDs();
 			}
-			if (((IComponent)this.AssetType).IsNullRec || this.IsNull("ASSETTYPE") || !cresult.IsSuccess)
+			if (this.AssetType == null || ((IComponent)this.AssetType).IsNullRec || this.IsNull("ASSETTYPE") || !cresult.IsSuccess)
 			{
 				result = result.Add(cresult);
 				result = result.Add(new Result(1080000L,
@@ -598,7 +598,7 @@ namespace Welririx.AssetManagement.AgencyDefined
 			{
 				cresult = ((IComponent)this.ComponentType).CheckRequiredIDs();
 			}
-			if (((IComponent)this.ComponentType).IsNullRec || this.IsNull("COMPONENTTYPE") || !cresult.IsSuccess)
+			if (this.ComponentType == null || ((IComponent)this.ComponentType).IsNullRec || this.IsNull("COMPONENTTYPE") || !cresult.IsSuccess)
 			{
 				result = result.Add(cresult);
 				result = result.Add(new Result(1080002L,

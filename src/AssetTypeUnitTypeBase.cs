@@ -609,7 +609,7 @@ namespace Welririx.AssetManagement.AgencyDefined
 			{
         oTempResult = AssetType.CheckRequiredIDs();
 			}
-			if((AssetType.IsNullRec || this.IsNull("ASSETTYPE")) || (!oTempResult.IsSuccess))
+			if((AssetType == null || AssetType.IsNullRec || this.IsNull("ASSETTYPE")) || (!oTempResult.IsSuccess))
 			{
 				oResult = oResult.Add(oTempResult);
 				oResult = oResult.Add(new Result(1081000, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", "AssetType", "AssetTypeUnitType")));
@@ -619,7 +619,7 @@ namespace Welririx.AssetManagement.AgencyDefined
 			{
         oTempResult = UnitType.CheckRequiredIDs();
 			}
-			if((UnitType.IsNullRec || this.IsNull("UNITTYPE")) || (!oTempResult.IsSuccess))
+			if((UnitType == null || UnitType.IsNullRec || this.IsNull("UNITTYPE")) || (!oTempResult.IsSuccess))
 			{
 				oResult = oResult.Add(oTempResult);
 				oResult = oResult.Add(new Result(1081003, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", "UnitType", "AssetTypeUnitType")));

@@ -304,9 +304,7 @@ namespace Welririx.AssetManagement.AgencyDefined
 			{
 				childResult = ((Welririx.Core.Business.IComponent)ComponentType).CheckRequiredIDs();
 			}
-			// Casts ComponentType without a null test, so this check expects the getter to return
-			// an object whenever it runs.
-			if (((Welririx.Core.Business.IComponent)ComponentType).IsNullRec || IsNull("COMPTYPE") || !childResult.IsSuccess)
+			if (ComponentType == null || ((Welririx.Core.Business.IComponent)ComponentType).IsNullRec || IsNull("COMPTYPE") || !childResult.IsSuccess)
 			{
 				myResult = myResult.Add(childResult);
 				// 1094000 is the error id for a missing component type; 1094002 below is the one
@@ -319,7 +317,7 @@ namespace Welririx.AssetManagement.AgencyDefined
 			}
 			// If InspectionType is null, childResult still holds the component type outcome from
 			// above and is added again here.
-			if (((Welririx.Core.Business.IComponent)InspectionType).IsNullRec || IsNull("INSPTYPEKEY") || !childResult.IsSuccess)
+			if (InspectionType == null || ((Welririx.Core.Business.IComponent)InspectionType).IsNullRec || IsNull("INSPTYPEKEY") || !childResult.IsSuccess)
 			{
 				myResult = myResult.Add(childResult);
 				myResult = myResult.Add(new Result(1094002L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[] {"InspectionType", "InspectionTypeComp"})));

@@ -243,7 +243,7 @@ namespace Welririx.AssetManagement.AgencyDefined
             recResult = InspTypeKey.CheckRequiredIDs();
          }
          
-         if (InspTypeKey.IsNullRec || IsNull("INSPTYPEKEY") || (!recResult.IsSuccess))
+         if (InspTypeKey == null || InspTypeKey.IsNullRec || IsNull("INSPTYPEKEY") || (!recResult.IsSuccess))
          {
             overAllResult = overAllResult.Add(recResult);
             overAllResult = overAllResult.Add(new Result(1095000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"InspTypeKey", "InspectionTypeDetail"})));
@@ -254,7 +254,7 @@ namespace Welririx.AssetManagement.AgencyDefined
             recResult = ServiceInspDetailKey.CheckRequiredIDs();
          }
          
-         if (ServiceInspDetailKey.IsNullRec || IsNull("INSPDETAILKEY") || (!recResult.IsSuccess))
+         if (ServiceInspDetailKey == null || ServiceInspDetailKey.IsNullRec || IsNull("INSPDETAILKEY") || (!recResult.IsSuccess))
          {
             overAllResult = overAllResult.Add(recResult);
             overAllResult = overAllResult.Add(new Result(1095002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"ServiceInspDetailKey", "InspectionTypeDetail"})));

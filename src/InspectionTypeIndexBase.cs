@@ -262,7 +262,7 @@ namespace Welririx.AssetManagement.AgencyDefined
             theResult = base.CheckAllRequired();
 
             if (Index != null) checkedResult = Index.CheckRequiredIDs();
-            if (Index.IsNullRec || this.IsNull("INDEXKEY") || !checkedResult.IsSuccess) 
+            if (Index == null || Index.IsNullRec || this.IsNull("INDEXKEY") || !checkedResult.IsSuccess) 
             {
             theResult = theResult.Add(checkedResult);
                 theResult = theResult.Add(new Result(1096000, ResultSeverity.ValidationError,
@@ -271,7 +271,7 @@ namespace Welririx.AssetManagement.AgencyDefined
 
 
             if (InspectionType != null) checkedResult = InspectionType.CheckRequiredIDs();
-            if (InspectionType.IsNullRec || this.IsNull("INSPTYPEKEY") || !checkedResult.IsSuccess) 
+            if (InspectionType == null || InspectionType.IsNullRec || this.IsNull("INSPTYPEKEY") || !checkedResult.IsSuccess) 
             {
             theResult = theResult.Add(checkedResult);
                 theResult = theResult.Add(new Result(1096002, ResultSeverity.ValidationError,

@@ -913,11 +913,9 @@ namespace Welririx.AssetManagement.AgencyDefined
 				checkRequiredResult=Segment.CheckRequiredIDs();
 			}
 
-			// Segment is dereferenced here without the null guard used just above, so a null
-			// Segment throws rather than adding the required error. The error is added when the
-			// segment is a null record, when SEGDFNKEY is null, or when the segment's own ID check
-			// failed.
-			if (Segment.IsNullRec || IsNull("SEGDFNKEY") || !checkRequiredResult.IsSuccess)
+			// The error is added when the segment is missing or a null record, when SEGDFNKEY is
+			// null, or when the segment's own ID check failed.
+			if (Segment == null || Segment.IsNullRec || IsNull("SEGDFNKEY") || !checkRequiredResult.IsSuccess)
 			{  // check required
 				// A failed ID check is merged first, so callers see both the segment's detail and
 				// the generic "Segment is required" error 1105008.
