@@ -35,7 +35,7 @@ namespace Welririx.AssetManagement.AgencyDefined
         {
             // Delegates the add to AssetIndex.Add, which is given the monikers of the inspection
             // and asset components this entry links to.
-            return Welririx.AssetManagement.AssetIndex.Add((Component)this, "Welririx.AssetManagement.AgencyDefined.Inspection", "Welririx.AssetManagement.AgencyDefinedAsset");
+            return Welririx.AssetManagement.AssetIndex.Add(this, "Welririx.AssetManagement.AgencyDefined.Inspection", "Welririx.AssetManagement.AgencyDefinedAsset");
         }
         
         /// <summary>

@@ -57,7 +57,7 @@ namespace Welririx.AssetManagement.AgencyDefined
                 IComponent theComponent = null;
                 if (_inspectionTypeIndexBaseData.INDEXKEY == NullDefault.IntDefault)
                 {
-                    _inspectionTypeIndexBaseData.INDEXKEY = ((int) 1);
+                    _inspectionTypeIndexBaseData.INDEXKEY = 1;
                     _inspectionTypeIndexBaseData.SetNotNull("INDEXKEY");
                 }
             
@@ -91,7 +91,7 @@ namespace Welririx.AssetManagement.AgencyDefined
                 if (value == null || ((Welririx.AssetManagement.IAssetInspectionIndexBase) value).InspectionIndexKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.AssetInspectionIndex", "Index");
-                    _inspectionTypeIndexBaseData.INDEXKEY = ((int) 1);
+                    _inspectionTypeIndexBaseData.INDEXKEY = 1;
                 }
                 else
                 {
@@ -114,7 +114,7 @@ namespace Welririx.AssetManagement.AgencyDefined
                 IComponent theComponent = null;
                 if (_inspectionTypeIndexBaseData.INSPTYPEKEY == NullDefault.IntDefault)
                 {
-                    _inspectionTypeIndexBaseData.INSPTYPEKEY = ((int) 1);
+                    _inspectionTypeIndexBaseData.INSPTYPEKEY = 1;
                     _inspectionTypeIndexBaseData.SetNotNull("INSPTYPEKEY");
                 }
             
@@ -148,7 +148,7 @@ namespace Welririx.AssetManagement.AgencyDefined
                 if (value == null || ((Welririx.AssetManagement.AgencyDefined.IInspectionTypeBase) value).InspectionTypeKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.AgencyDefined.InspectionType", "InspectionType");
-                    _inspectionTypeIndexBaseData.INSPTYPEKEY = ((int) 1);
+                    _inspectionTypeIndexBaseData.INSPTYPEKEY = 1;
                 }
                 else
                 {

@@ -117,7 +117,7 @@ namespace Welririx.AssetManagement.AgencyDefined {
                 IComponent oInspectionTypeObservation = null;
                 //Tolerate null FK rec when child is being created on the fly
                 if (this._inspectionTypeObSeverityBaseData.OBKEY == NullDefault.IntDefault) {
-                    this._inspectionTypeObSeverityBaseData.OBKEY = ((int)(1));
+                    this._inspectionTypeObSeverityBaseData.OBKEY = 1;
                     this._inspectionTypeObSeverityBaseData.SetNotNull("OBKEY");
                 }
                 result = this.GetChild("Welririx.AssetManagement.AgencyDefined.InspectionTypeObservation" /* MONIKER */, "ObservationDefinitionKey", ref oInspectionTypeObservation, true);
@@ -148,7 +148,7 @@ namespace Welririx.AssetManagement.AgencyDefined {
                 //if we are setting the value back to null
                 if ((value == null || ((IInspectionTypeObservationBase)(value)).ObservationDefinitionKey == 0)) {
                     this.RemoveChild("Welririx.AssetManagement.AgencyDefined.InspectionTypeObservation" /* MONIKER */, "ObservationDefinitionKey");
-                    this._inspectionTypeObSeverityBaseData.OBKEY = ((int)(1));
+                    this._inspectionTypeObSeverityBaseData.OBKEY = 1;
                 } else {
                     this.SetChild("Welririx.AssetManagement.AgencyDefined.InspectionTypeObservation" /* MONIKER */, "ObservationDefinitionKey", ((IComponent)(value)));
                     this._inspectionTypeObSeverityBaseData.OBKEY = ((IInspectionTypeObservationBase)(value)).ObservationDefinitionKey;

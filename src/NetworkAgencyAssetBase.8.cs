@@ -1675,7 +1675,7 @@ namespace Welririx.AssetManagement.AgencyDefined
                         if (((decimal)value) != _networkAgencyAssetBaseData.PURCCOST)
                         {
                             _networkAgencyAssetBaseData.SetDirty("PURCCOST");
-                            _networkAgencyAssetBaseData.PURCCOST = Math.Round((decimal)value, (int)4);
+                            _networkAgencyAssetBaseData.PURCCOST = Math.Round((decimal)value, 4);
                             InternalOnPropertyChanged("PURCCOST", _networkAgencyAssetBaseData.PURCCOST);
                         }
 

@@ -1687,7 +1687,7 @@ namespace Welririx.AssetManagement.AgencyDefined
 			_segmentAgencyAssetBaseData.MODBY = NullDefault.StringDefault;
 			_segmentAgencyAssetBaseData.MODDTTM = NullDefault.DateTimeDefault;
 			_segmentAgencyAssetBaseData.OWN = NullDefault.StringDefault;
-			_segmentAgencyAssetBaseData.PARLINENO = (string)" ";
+			_segmentAgencyAssetBaseData.PARLINENO = " ";
 			_segmentAgencyAssetBaseData.PURCCOST = NullDefault.DecimalDefault;
 			_segmentAgencyAssetBaseData.PURCDATE = NullDefault.DateTimeDefault;
 			_segmentAgencyAssetBaseData.SEGDFNKEY = NullDefault.IntDefault;
