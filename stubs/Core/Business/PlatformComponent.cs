@@ -58,7 +58,7 @@ namespace Welririx.Core.Business
             Type type = _data.GetColumnType(name);
             if (type == null) return base.SetDataValue(name, value);
             if (value == null || value.GetType() != type)
-                return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, type.FullName, Convert.ToString(value, CultureInfo.InvariantCulture)));
+                return new Result(ResultId.ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, type.FullName, Convert.ToString(value, CultureInfo.InvariantCulture)));
             bool key = Schema.PrimaryKeyColl.Contains(name.ToUpperInvariant());
             if (!key && CanAutoLoad(name)) LoadByKey();
             if (!Equals(_data.GetValue(name), value))
