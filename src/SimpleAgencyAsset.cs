@@ -486,10 +486,8 @@ namespace Welririx.AssetManagement.AgencyDefined
                         }
                         if (r.IsSuccess)
                         {
-                            // Clearing this asset's location must come after InstallAsset.
-                            // CopyInfoFromRemovableToInstallableAsset shared Area, Parcel and
-                            // other objects by reference, so clearing them first would blank the
-                            // new asset's values before they are saved.
+                            // This asset's location is cleared only after InstallAsset has
+                            // saved the copied values on the new asset.
                             r += MaintainRemovableAsset(simpleAgencyAsset.InstalledDate);
                         }
 
@@ -716,31 +714,30 @@ namespace Welririx.AssetManagement.AgencyDefined
                 // keeps its own Address instance.
                 _simpleAgencyAsset.Address.AddressKey = this.Address.AddressKey;
                 _simpleAgencyAsset.Position = this.Position;
-                // Area, SubArea, District, Location and Parcel are assigned as shared object
-                // references, not as copies. Any later change to one asset's object shows up on
-                // the other.
-                _simpleAgencyAsset.Area = this.Area;
+                // Area, SubArea, District, Location, Parcel and the links are copied the same way,
+                // so clearing this asset's objects later leaves the target's values alone.
+                _simpleAgencyAsset.Area.Code = this.Area.Code;
                 _simpleAgencyAsset.AddressQualifier = this.AddressQualifier;
-                _simpleAgencyAsset.SubArea = this.SubArea;
-                _simpleAgencyAsset.District = this.District;
-                _simpleAgencyAsset.Location = this.Location;
+                _simpleAgencyAsset.SubArea.Code = this.SubArea.Code;
+                _simpleAgencyAsset.District.Code = this.District.Code;
+                _simpleAgencyAsset.Location.Code = this.Location.Code;
                 _simpleAgencyAsset.MapNumber = this.MapNumber;
-                _simpleAgencyAsset.Parcel = this.Parcel;
+                _simpleAgencyAsset.Parcel.ParcelKey = this.Parcel.ParcelKey;
                 _simpleAgencyAsset.XCoordinate = this.XCoordinate;
                 _simpleAgencyAsset.YCoordinate = this.YCoordinate;
                 _simpleAgencyAsset.ZCoordinate = this.ZCoordinate;
                 // Links are set through the inner Asset of both objects, so the property overrides
                 // on this class are not used.
-                _simpleAgencyAsset.Asset.Complex = base.Asset.Complex;
+                _simpleAgencyAsset.Asset.Complex.AssetKey = base.Asset.Complex.AssetKey;
                 _simpleAgencyAsset.AsBuilt = this.AsBuilt;
-                _simpleAgencyAsset.Asset.Site = base.Asset.Site;
-                _simpleAgencyAsset.Asset.UsageArea = base.Asset.UsageArea;
-                _simpleAgencyAsset.Asset.Intersection = base.Asset.Intersection;
-                _simpleAgencyAsset.Asset.StreetSegment = base.Asset.StreetSegment;
-                _simpleAgencyAsset.Asset.MainLine = base.Asset.MainLine;
-                _simpleAgencyAsset.Asset.ServiceLine = base.Asset.ServiceLine;
-                _simpleAgencyAsset.Asset.BuildingFloor = base.Asset.BuildingFloor;
-                _simpleAgencyAsset.Asset.BuildingRoom = base.Asset.BuildingRoom;
+                _simpleAgencyAsset.Asset.Site.AssetKey = base.Asset.Site.AssetKey;
+                _simpleAgencyAsset.Asset.UsageArea.AssetKey = base.Asset.UsageArea.AssetKey;
+                _simpleAgencyAsset.Asset.Intersection.AssetKey = base.Asset.Intersection.AssetKey;
+                _simpleAgencyAsset.Asset.StreetSegment.AssetKey = base.Asset.StreetSegment.AssetKey;
+                _simpleAgencyAsset.Asset.MainLine.AssetKey = base.Asset.MainLine.AssetKey;
+                _simpleAgencyAsset.Asset.ServiceLine.AssetKey = base.Asset.ServiceLine.AssetKey;
+                _simpleAgencyAsset.Asset.BuildingFloor.FloorDetailKey = base.Asset.BuildingFloor.FloorDetailKey;
+                _simpleAgencyAsset.Asset.BuildingRoom.RoomDetailKey = base.Asset.BuildingRoom.RoomDetailKey;
             }
             catch (Exception e)
             {

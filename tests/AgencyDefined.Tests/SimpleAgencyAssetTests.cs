@@ -125,6 +125,7 @@ namespace AgencyDefined.Tests
         {
             ISimpleAgencyAsset old = NewAsset();
             old.Address.AddressKey = 7;
+            old.Area = Code<IArea>("N", true);
             old.InstalledDate = new DateTime(2020, 1, 1);
             Assert.True(old.InstallAsset().IsSuccess);
             Assert.True(HasAddressRow(old.AssetKey, 7));
@@ -138,7 +139,9 @@ namespace AgencyDefined.Tests
             Assert.Equal(new DateTime(2022, 6, 1), RemovedDate(oldStay));
             ISimpleAgencyAsset cleared = Load(old.AssetKey);
             Assert.Equal(new object[] { 1, DateTime.MinValue }, new object[] { cleared.Address.AddressKey, cleared.InstalledDate });
-            Assert.Equal(7, Load(replacement.AssetKey).Address.AddressKey);
+            Assert.True(replacement.Update().IsSuccess);
+            ISimpleAgencyAsset installed = Load(replacement.AssetKey);
+            Assert.Equal(new object[] { 7, "N" }, new object[] { installed.Address.AddressKey, installed.Area.Code });
 
             IAssetGroupItem group = (IAssetGroupItem)ServerApplication.NewComponent("Welririx.AssetManagement.AssetGroupItem");
             group.Asset.AssetKey = replacement.AssetKey;
